@@ -1,0 +1,13 @@
+namespace Estate.Admins
+{
+    public partial class EstateInits
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm Form1;
+        protected global::Estate.UserCtrls.topline topline1;
+        protected global::Estate.UserCtrls.headerline headerline1;
+        protected global::System.Web.UI.WebControls.TreeView tvPublic;
+        protected global::Estate.UserCtrls.Fastlinkbar Fastlinkbar1;
+        protected global::Estate.UserCtrls.FoooterLine FoooterLine1;
+    }
+}

@@ -1,0 +1,25 @@
+namespace Estate.Master
+{
+    public partial class HouseQuery
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.LinkButton cmdNew;
+        protected global::System.Web.UI.WebControls.LinkButton cmdExcel;
+        protected global::System.Web.UI.WebControls.DropDownList cboArea;
+        protected global::System.Web.UI.WebControls.TextBox txtHousing;
+        protected global::System.Web.UI.WebControls.TextBox txtHomeNum;
+        protected global::System.Web.UI.WebControls.TextBox txtStartNum;
+        protected global::System.Web.UI.WebControls.TextBox txtDateStart;
+        protected global::System.Web.UI.WebControls.ImageButton cmdClock1;
+        protected global::System.Web.UI.WebControls.ImageButton cmdAll;
+        protected global::System.Web.UI.WebControls.TextBox txtCusName;
+        protected global::System.Web.UI.WebControls.TextBox txtUnit;
+        protected global::System.Web.UI.WebControls.TextBox txtTier;
+        protected global::System.Web.UI.WebControls.TextBox txtDoor;
+        protected global::System.Web.UI.WebControls.TextBox txtEndNum;
+        protected global::System.Web.UI.WebControls.TextBox txtDateEnd;
+        protected global::System.Web.UI.WebControls.ImageButton cmdClock2;
+        protected global::System.Web.UI.WebControls.GridView gvDataList;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Estate.Master
+{
+    public partial class ManageIndex
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::Estate.UserCtrls.topline topline1;
+        protected global::Estate.UserCtrls.headerline headerline1;
+        protected global::System.Web.UI.WebControls.TreeView tvAdmin;
+        protected global::Estate.UserCtrls.Fastlinkbar Fastlinkbar1;
+        protected global::Estate.UserCtrls.FoooterLine FoooterLine1;
+    }
+}
