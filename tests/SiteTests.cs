@@ -1,0 +1,18 @@
+using Xunit;
+
+namespace Estate.Tests
+{
+    public class SiteTests
+    {
+        [Fact]
+        public void SiteAnswersThroughNginxAndMono()
+        {
+            using (var site = new Site())
+            {
+                site.Get("/Admins/Login.aspx");
+                Assert.DoesNotContain("502 Bad Gateway", site.Html);
+                Assert.Contains("Login.aspx", site.Html);
+            }
+        }
+    }
+}
