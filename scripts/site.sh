@@ -6,6 +6,10 @@ W="$RUN/web"
 start() {
   mkdir -p "$W"
   stop
+  SERVE="$WEB"
+  if [ "$DB_PORT" != 3407 ]; then  # another database: serve a copy of the web folder pointed at it
+    SERVE="$RUN/site"; rm -rf "$SERVE"; cp -r "$WEB" "$SERVE"; sed -i "s/Port=3407;/Port=$DB_PORT;/" "$SERVE/Web.config"
+  fi
   cat > "$W/nginx.conf" <<CONF
 worker_processes 1;
 pid $W/nginx.pid;
@@ -19,14 +23,14 @@ http {
   uwsgi_temp_path $W/uwsgi; scgi_temp_path $W/scgi;
   server {
     listen 127.0.0.1:$WEB_PORT;
-    root $WEB;
+    root $SERVE;
     index Default.aspx;
     location ~* ^/(bin|obj|App_Data|App_Code)(/|$) { return 404; }
     location / { include /etc/nginx/fastcgi.conf; fastcgi_pass 127.0.0.1:$FCGI_PORT; }
   }
 }
 CONF
-  MONO_IOMAP=all nohup fastcgi-mono-server4 --applications=/:"$WEB" --socket=tcp:127.0.0.1:$FCGI_PORT >"$W/mono.log" 2>&1 &
+  MONO_IOMAP=all nohup fastcgi-mono-server4 --applications=/:"$SERVE" --socket=tcp:127.0.0.1:$FCGI_PORT >"$W/mono.log" 2>&1 &
   echo $! > "$W/mono.pid"
   nginx -c "$W/nginx.conf" >/dev/null 2>&1
   for i in $(seq 1 240); do

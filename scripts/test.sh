@@ -7,6 +7,7 @@ cd "$(dirname "$0")/.."
 bash scripts/install.sh
 dotnet build Estate.sln -nologo -v q
 dotnet build tests/Estate.Tests.csproj -nologo -v q
+sed -i "s/Port=[0-9]*;/Port=$DB_PORT;/" tests/bin/Estate.Tests.dll.config
 bash scripts/db.sh reset
 bash scripts/site.sh start
 trap 'bash scripts/site.sh stop; bash scripts/db.sh stop' EXIT
