@@ -11,7 +11,8 @@ namespace Estate.Tests
             {
                 site.Get("/Admins/Login.aspx");
                 Assert.DoesNotContain("502 Bad Gateway", site.Html);
-                Assert.Contains("Login.aspx", site.Html);
+                Assert.Contains("<form method=\"post\" action=\"Login.aspx\"", site.Html);
+                Assert.Contains("name=\"txtUserName\"", site.Html);
             }
         }
     }

@@ -15,10 +15,7 @@ namespace DBEstate {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EstHouseCostListRow : global::System.Data.DataRow {
-            
-            private EstHouseCostListDataTable tableEstHouseCostList;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Set金额Null() {
@@ -867,6 +864,11 @@ namespace DBEstate {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EstYawnSubRow : global::System.Data.DataRow {
             
+            /// <summary>
+            /// Cached typed table; every property below reads and writes this row through its
+            /// column objects, so renaming a column must also rename the matching *Column property
+            /// on the table.
+            /// </summary>
             private EstYawnSubDataTable tableEstYawnSub;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -104,7 +104,7 @@ namespace DBEstate {
         ///表示“EstSumDetails”表中的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstSumDetailsRow : global::System.Data.DataRow {
+        public partial class EstSumDetailsRow : global::System.Data.DataRow {
             
             private EstSumDetailsDataTable tableEstSumDetails;
             
@@ -575,7 +575,7 @@ namespace DBEstate {
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstSumMonthRow : global::System.Data.DataRow {
+        public partial class EstSumMonthRow : global::System.Data.DataRow {
             
             private EstSumMonthDataTable tableEstSumMonth;
             

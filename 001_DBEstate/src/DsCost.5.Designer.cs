@@ -152,7 +152,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstBookAccListRow : global::System.Data.DataRow {
+        public partial class EstBookAccListRow : global::System.Data.DataRow {
             
             private EstBookAccListDataTable tableEstBookAccList;
 
@@ -377,7 +377,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostItemSumListRow : global::System.Data.DataRow {
+        public partial class CostItemSumListRow : global::System.Data.DataRow {
             
             private CostItemSumListDataTable tableCostItemSumList;
             
@@ -502,7 +502,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostTypeSumListRow : global::System.Data.DataRow {
+        public partial class CostTypeSumListRow : global::System.Data.DataRow {
             
             private CostTypeSumListDataTable tableCostTypeSumList;
 
@@ -627,7 +627,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class QurPayablebookRow : global::System.Data.DataRow {
+        public partial class QurPayablebookRow : global::System.Data.DataRow {
             
             private QurPayablebookDataTable tableQurPayablebook;
             
@@ -974,7 +974,7 @@ namespace DBEstate {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstSumDetailsRowChangeEvent : global::System.EventArgs {
+        public partial class EstSumDetailsRowChangeEvent : global::System.EventArgs {
             private EstSumDetailsRow eventRow;
             private global::System.Data.DataRowAction eventAction;
 

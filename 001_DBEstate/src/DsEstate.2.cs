@@ -4,27 +4,13 @@ namespace DBEstate {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsEstate")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DsEstate : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EstYawnSubRow : global::System.Data.DataRow {
             
-            /// <summary>
-            /// Cached typed table; every property below reads and writes this row through its
-            /// column objects, so renaming a column must also rename the matching *Column property
-            /// on the table.
-            /// </summary>
-            private EstYawnSubDataTable tableEstYawnSub;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AbleMoney {

@@ -71,7 +71,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstCostPaySubRow : global::System.Data.DataRow {
+        public partial class EstCostPaySubRow : global::System.Data.DataRow {
             
             private EstCostPaySubDataTable tableEstCostPaySub;
             
@@ -306,7 +306,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostPayListRow : global::System.Data.DataRow {
+        public partial class CostPayListRow : global::System.Data.DataRow {
             
             private CostPayListDataTable tableCostPayList;
             
@@ -606,7 +606,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostPaySubListRow : global::System.Data.DataRow {
+        public partial class CostPaySubListRow : global::System.Data.DataRow {
             
             private CostPaySubListDataTable tableCostPaySubList;
             

@@ -112,7 +112,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstCostInputListRow : global::System.Data.DataRow {
+        public partial class EstCostInputListRow : global::System.Data.DataRow {
             private EstCostInputListDataTable tableEstCostInputList;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -386,7 +386,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserSoftRow : global::System.Data.DataRow {
+        public partial class UserSoftRow : global::System.Data.DataRow {
             private UserSoftDataTable tableUserSoft;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -460,7 +460,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Calnoren_AreaRow : global::System.Data.DataRow {
+        public partial class Calnoren_AreaRow : global::System.Data.DataRow {
             private Calnoren_AreaDataTable tableCalnoren_Area;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,7 +609,7 @@ namespace DBEstate {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Edit_AreaRow : global::System.Data.DataRow {
+        public partial class Edit_AreaRow : global::System.Data.DataRow {
             private Edit_AreaDataTable tableEdit_Area;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -658,7 +658,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostDetailsItemRowChangeEvent : global::System.EventArgs {
+        public partial class CostDetailsItemRowChangeEvent : global::System.EventArgs {
             
             private CostDetailsItemRow eventRow;
 
@@ -689,7 +689,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostItemRowChangeEvent : global::System.EventArgs {
+        public partial class CostItemRowChangeEvent : global::System.EventArgs {
             
             private CostItemRow eventRow;
 
@@ -720,7 +720,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostMonthItemRowChangeEvent : global::System.EventArgs {
+        public partial class CostMonthItemRowChangeEvent : global::System.EventArgs {
             
             private CostMonthItemRow eventRow;
 
@@ -751,7 +751,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostQuarterItemRowChangeEvent : global::System.EventArgs {
+        public partial class CostQuarterItemRowChangeEvent : global::System.EventArgs {
             
             private CostQuarterItemRow eventRow;
 
@@ -782,7 +782,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostTypeRowChangeEvent : global::System.EventArgs {
+        public partial class CostTypeRowChangeEvent : global::System.EventArgs {
             
             private CostTypeRow eventRow;
 
@@ -813,7 +813,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstAreaRowChangeEvent : global::System.EventArgs {
+        public partial class EstAreaRowChangeEvent : global::System.EventArgs {
             
             private EstAreaRow eventRow;
 
@@ -844,7 +844,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstHousingRowChangeEvent : global::System.EventArgs {
+        public partial class EstHousingRowChangeEvent : global::System.EventArgs {
             
             private EstHousingRow eventRow;
 
@@ -875,7 +875,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostItemListRowChangeEvent : global::System.EventArgs {
+        public partial class CostItemListRowChangeEvent : global::System.EventArgs {
             
             private CostItemListRow eventRow;
 
@@ -906,7 +906,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstCustomerRowChangeEvent : global::System.EventArgs {
+        public partial class EstCustomerRowChangeEvent : global::System.EventArgs {
             
             private EstCustomerRow eventRow;
 
@@ -937,7 +937,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstHouseRowChangeEvent : global::System.EventArgs {
+        public partial class EstHouseRowChangeEvent : global::System.EventArgs {
             
             private EstHouseRow eventRow;
 
@@ -968,7 +968,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstHouseInfoRowChangeEvent : global::System.EventArgs {
+        public partial class EstHouseInfoRowChangeEvent : global::System.EventArgs {
             
             private EstHouseInfoRow eventRow;
 
@@ -999,7 +999,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CostPaywayRowChangeEvent : global::System.EventArgs {
+        public partial class CostPaywayRowChangeEvent : global::System.EventArgs {
             
             private CostPaywayRow eventRow;
 
@@ -1030,7 +1030,7 @@ namespace DBEstate {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EstHouseCostRowChangeEvent : global::System.EventArgs {
+        public partial class EstHouseCostRowChangeEvent : global::System.EventArgs {
             
             private EstHouseCostRow eventRow;
 

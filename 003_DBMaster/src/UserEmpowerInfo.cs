@@ -24,9 +24,7 @@ namespace DBMaster
         public int GetEpcAutoID(int intUserRole)
         {
             int intRtn = intUserRole * 100 + 1;
-            // No try block here: a null max (a role with no rows) throws InvalidOperationException
-            // from .Value, and the 301-style default is never reached.
-            int intMax = empowerAd.GetMaxEpcID(intUserRole).Value;
+            int intMax = empowerAd.GetMaxEpcID(intUserRole) ?? 0;
             if (intMax >= intRtn)
             {
                 return intMax + 1;

@@ -334,7 +334,8 @@ namespace ExcelClass
 		/// </summary>
 		private void Dispose()
 		{
-			Marshal.ReleaseComObject(app);
+			// Only a COM object (real Excel) has a reference to release; the stand-in is a plain object.
+			if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
 			app = null; 
 			GC.Collect();
 		}

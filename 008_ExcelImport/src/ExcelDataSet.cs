@@ -18,6 +18,18 @@ namespace ExcelImport
         //用于构建连接字符串
         ExcelConnect exConn = new ExcelConnect();
 
+        /// <summary>
+        /// 得到Excel（strFilePath为网站内的虚拟路径，如~/Downloads/a.xls）中Sheet1的数据，
+        /// 第一行为列名
+        /// </summary>
+        public System.Data.DataSet GetDsExcel(string strFilePath)
+        {
+            GetExcelTable exTable = new GetExcelTable();
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.Tables.Add(exTable.GetOleDataTable("Sheet1$", exConn.GetExcelConnString(strFilePath)));
+            return ds;
+        }
+
         #region 只读属性--ReturnStatus、ReturnMessage
         /// <summary>
         /// Nothing in this class assigns these fields, so they stay at their defaults of 0 and

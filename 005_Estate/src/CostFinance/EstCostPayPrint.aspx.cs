@@ -12,9 +12,9 @@ namespace Estate.CostFinance
     public partial class EstCostPayPrint : System.Web.UI.Page
     {
         private DBEstate.DsEstateTableAdapters.CostPayListTableAdapter payAd =
-           new DsEstateTableAdapters.CostPayListTableAdapter();
+           new DBEstate.DsEstateTableAdapters.CostPayListTableAdapter();
         private DBEstate.DsEstateTableAdapters.CostPaySubListTableAdapter subAd =
-           new DsEstateTableAdapters.CostPaySubListTableAdapter();
+           new DBEstate.DsEstateTableAdapters.CostPaySubListTableAdapter();
         private static int intCurID;
         private WebClass.FunSession wp = new WebClass.FunSession();
         protected void Page_Load(object sender, EventArgs e)
@@ -28,7 +28,7 @@ namespace Estate.CostFinance
                 }
                 else
                 {
-                    Response.Redirect("CostPaySearch.aspx");
+                    Response.Redirect("EstCostPaySearch.aspx");
                 }
             }
 

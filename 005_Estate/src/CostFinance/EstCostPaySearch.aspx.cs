@@ -8,7 +8,6 @@ using DBEstate;
 using DBEstateModel;
 using PubClass;
 using WebClass;
-using EstateClass;
 
 namespace Estate.CostFinance
 {

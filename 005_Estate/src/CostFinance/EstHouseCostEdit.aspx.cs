@@ -170,7 +170,7 @@ namespace Estate.CostFinance
 
         protected void cmdSelect_Click(object sender, EventArgs e)
         {
-            Response.Redirect("PayableSearch.aspx");
+            Response.Redirect("EstPayableSearch.aspx");
         }
 
         protected void cmdAdd_Click(object sender, EventArgs e)

@@ -173,9 +173,9 @@ namespace Estate.CostQuery
             strCurID = gvDataList.SelectedValue.ToString();
             // Passes the filter through static PubProperty fields rather than the query string, so
             // values set by one user are seen by every request.
-            PubClass.PubProperty.strHouse = strCurID;
-            PubClass.PubProperty.strStartDate = fq.GetStrStartDate(txtStartDate.Text);
-            PubClass.PubProperty.strEndDate = fq.GetStrEndDate(txtEndDate.Text);
+            PubProperty.strHouse = strCurID;
+            PubProperty.strStartDate = fq.GetStrStartDate(txtStartDate.Text);
+            PubProperty.strEndDate = fq.GetStrEndDate(txtEndDate.Text);
             Response.Redirect("HouseCostDetails.aspx");
         }
         #endregion 小区汇总列表

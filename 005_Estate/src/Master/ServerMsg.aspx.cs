@@ -43,7 +43,7 @@ namespace Estate.Master
             if (Session["UserName"] == null || Session["UserName"].ToString() == "")
                 {
                 //返回页面
-                Response.Write("<script language='javascript'>alert('滞留时间太久，请重新登陆……');window.parent.location.href='../login.aspx';</script>");
+                Response.Write("<script language='javascript'>alert('滞留时间太久，请重新登陆……');window.parent.location.href='../Admins/Login.aspx';</script>");
                 Response.End();
                 }
 
