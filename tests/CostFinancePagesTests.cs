@@ -75,13 +75,15 @@ namespace Estate.Tests
                 Assert.Contains("信息添加完毕", s.Html);
 
                 s.Get("/CostFinance/EstPayableSearch.aspx");
-                s.PostBack("cboCostItem", "", "cboArea", a.Code, "cboCostItem", "费" + extra);
+                s.PostBack("cboArea", "", "cboArea", a.Code);
+                s.PostBack("cboCostItem", "", "cboCostItem", "费" + extra);
                 Command(s, a.Houses[2], "Select");
                 Assert.Contains("/CostFinance/EstPayable.aspx?IntPsubID=", s.Url);
                 Assert.StartsWith("8", s.Value("txtPrice"));
                 s.PostBack("txtAmount", "", "txtAmount", "3");
                 s.PostBack("cmdUpdate", "");
-                s.PostBack("cboCostItem", "", "cboArea", a.Code, "cboCostItem", "费" + extra);
+                s.PostBack("cboArea", "", "cboArea", a.Code);
+                s.PostBack("cboCostItem", "", "cboCostItem", "费" + extra);
                 Assert.Contains("24", Row(s, a.Houses[2]));
                 Export(s);
             }
@@ -414,16 +416,18 @@ namespace Estate.Tests
             Command(s, house, "Select");
         }
 
-        /// <summary>Runs a page's Excel export and checks that the file it names downloads.</summary>
+        /// <summary>Runs a page's Excel export and downloads the file that DownReport links.</summary>
         static void Export(Site s)
         {
             s.PostBack("cmdExcel", "");
             Assert.Contains("/Master/DownReport.aspx?StrUrl=", s.Url);
-            string file = WebUtility.UrlDecode(Regex.Match(s.Url, "StrUrl=(.*)$").Groups[1].Value).Replace("~/", "/");
+            string href = WebUtility.HtmlDecode(Regex.Match(s.Html, "id=\"HyperDownReport\" href=\"([^\"]*)\"").Groups[1].Value);
+            // Mono sends the redirect's Chinese file name as raw UTF-8, which HttpClient reads as Latin-1 (a browser reads UTF-8)
+            if (!Regex.IsMatch(href, "[^\\u0000-\\u00ff]")) href = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.GetEncoding(28591).GetBytes(href));
             using (var d = new System.Net.Http.HttpClient())
             {
-                var r = d.GetAsync(Site.BaseUrl + file).Result;
-                Assert.True(r.StatusCode == HttpStatusCode.OK, r.StatusCode + " " + file);
+                var r = d.GetAsync(new Uri(new Uri(Site.BaseUrl + "/Master/DownReport.aspx"), href)).Result;
+                Assert.True(r.StatusCode == HttpStatusCode.OK, r.StatusCode + " " + href);
                 Assert.True(r.Content.ReadAsByteArrayAsync().Result.Length > 0);
             }
         }

@@ -114,6 +114,7 @@ namespace Estate.Tests
             Assert.Equal(30m, month.SelectDate(SumQuery()).Rows[0]["物业管理费"]);
             EstSumQuarterInfo quarter = new EstSumQuarterInfo();
             Assert.True(quarter.CreateSumQuarter(SumQuery()) > 0);
+            quarter.SelectDate(SumQuery());
             Assert.Equal(50m, quarter.decSumMoneyqm);
 
             // 上个月的会计期：上月应交50在期末仍欠，本月的收款不在其中

@@ -18,8 +18,11 @@ namespace Estate.Tests
         {
             Assert.StartsWith("~/ExportFiles/", virtualPath);
             Assert.EndsWith(".xls", virtualPath);
-            using (FileStream fs = File.OpenRead(Path.Combine(Base, virtualPath.Substring(2))))
-                return new HSSFWorkbook(fs).GetSheetAt(0);
+            string file = Path.Combine(Base, virtualPath.Substring(2));
+            HSSFWorkbook wb;
+            using (FileStream fs = File.OpenRead(file)) wb = new HSSFWorkbook(fs);
+            File.Delete(file);
+            return wb.GetSheetAt(0);
         }
 
         private static string Text(ISheet sh, int row, int col)

@@ -113,9 +113,7 @@ namespace Estate.Tests
             using (var s = FirstRun.LoginAdmin())
             {
                 Open(s, "/Master/Index.aspx?StrSetOption=R1", "EmployeeEdit.aspx");
-                Dump(s, "e1");
                 FirstRun.PostMultipart(s, "__EVENTTARGET", "cmdUpdate", "__EVENTARGUMENT", "", "txtTitle", "经理" + Seed);
-                Dump(s, "e2");
                 Assert.Equal("经理" + Seed, s.Value("txtTitle"));
                 Open(s, "/Master/Index.aspx?StrSetOption=E6", "EmployeeMsg.aspx");
                 Assert.Contains("经理" + Seed, s.Html);
@@ -183,7 +181,6 @@ namespace Estate.Tests
                 string name = "h6note" + Seed + ".txt";
                 Open(s, "/Master/Index.aspx?StrSetOption=R4", "DownReport.aspx");
                 Upload(s, "cmdUpload", "FileUploadTools", name, "内容" + Seed);
-                Dump(s, "up");
                 Assert.Contains("~/UploadFiles/" + name, s.Html);
                 using (var file = new Site()) Assert.Equal("内容" + Seed, file.Get("/UploadFiles/" + name));
                 var rows = Regex.Matches(s.Html, "lblFilePath[^\"]*\">([^<]*)<");
@@ -273,8 +270,6 @@ namespace Estate.Tests
         // ---------- helpers ----------
 
         /// <summary>Opens a menu item of a frame page, then the page its iframe shows.</summary>
-        static void Dump(Site s, string n) { System.IO.File.WriteAllText("/tmp/h6/" + n + ".html", s.Url + "\n" + s.Html); }
-
         static void Open(Site s, string menu, string page)
         {
             s.Get(menu);

@@ -123,8 +123,7 @@ namespace Estate.Tests
             {
                 s.Get("/CostQuery/EstSumMonth.aspx");
                 s.PostBack("cmdExcel", "");
-                System.IO.File.WriteAllText("/tmp/h7/d.html", s.Html);
-                var file = Regex.Match(s.Html, "href=\"[^\"]*(月报汇总_[^\"/]*\\.xls)\"").Groups[1].Value;
+                var file = Regex.Match(s.Html, "lblFilePath[^>]*>[^<]*/(月报汇总_[^<]*\\.xls)<").Groups[1].Value;
                 Assert.NotEqual("", file);
                 s.Get("/CostQuery/DownReport.aspx");
                 Assert.Contains(file, s.Html);

@@ -145,6 +145,30 @@ namespace Estate.Tests
         }
 
         [Fact]
+        public void UserNameCannotRepeatAndAnEmployeeWithALoginCannotGo()
+        {
+            FirstRun.LoginAdmin().Dispose();
+            using (var s = new Site())
+            {
+                s.Get("/Master/UserAdd.aspx");
+                s.PostBack("linkNew", "");
+                string emp = FirstRun.Options(s.Html, "cboEmpID")[0];
+                s.PostBack("cmdSave", "", "txtUserName", FirstRun.AdminName, "cboEmpID", emp, "cboUserType", "0", "cboUserRole", "2",
+                    "cboUserStatus", "2", "txtEpcCode", "x", "txtPwd", "p", "txtRePwd", "p");
+                Assert.Contains("用户名已经存在，请使用其他用户名！", s.Html);
+
+                s.Get("/Master/EmployeeAdd.aspx");
+                var names = Regex.Matches(s.Html, "<td>\\d+</td><td>([^<]*)</td>");
+                int row = 0;
+                while (names[row].Groups[1].Value != FirstRun.Employee) row++;
+                s.PostBack("gvEmployee", "Select$" + row);
+                Assert.Equal(FirstRun.Employee, s.Value("txtEmpName"));
+                s.PostBack("cmdDel", "");
+                Assert.Contains("这个雇员不能删除，他已经有使用记录！", s.Html);
+            }
+        }
+
+        [Fact]
         public void SiteTitlesAreShown()
         {
             using (var s = FirstRun.LoginAdmin())

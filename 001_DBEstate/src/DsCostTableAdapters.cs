@@ -4,7 +4,7 @@ using System.Data;
 namespace DBEstate.DsCostTableAdapters
 {
     /// <summary>
-    /// 收费账簿（已登帐收款明细 vCostPaid）的查询语句：单据号为收款明细ID，科目名称按账簿种类取
+    /// 收费账簿（已登帐收款明细 vCostPaid）的查询语句：单据号为收款明细ID，金额为登帐实收，科目名称按账簿种类取
     /// 日期参数为 yyyy-MM-dd：付款日期从开始日期0时到结束日期24时，收费期间在开始时间与结束时间之内
     /// </summary>
     internal class QurbookSql : DBMaster.TableAdapterBase
@@ -13,7 +13,7 @@ namespace DBEstate.DsCostTableAdapters
             "SELECT PsubID AS 单据号, DATE_FORMAT(PayDate, '%Y-%m-%d') AS 付款日期, House AS 楼号, CusName AS 客户姓名, " +
             "CAST(CAST(Sqace AS DECIMAL(18,4)) AS DOUBLE) AS 面积, {0} AS 科目名称, Payway AS 付款方式, " +
             "DateStart AS 开始时间, DateEnd AS 结束时间, Price AS 单价, CAST(CAST(Amount AS DECIMAL(18,4)) AS DOUBLE) AS 数量, " +
-            "Units AS 单位, CostMoney AS 金额 FROM vCostPaid WHERE ";
+            "Units AS 单位, PaidMoney AS 金额 FROM vCostPaid WHERE ";
 
         internal const string strPayDate =
             " AND PayDate >= CAST(@StartDate AS DATE) AND PayDate < CAST(@EndDate AS DATE) + INTERVAL 1 DAY";

@@ -1,11 +1,11 @@
 -- 收费账簿与汇总（DsCost）：已登帐收款明细与应交的视图、各楼号汇总及科目统计的工作表和生成过程
 SET NAMES utf8mb4;
 
--- 已登帐的收款明细，带各种科目名称（收款账簿、快速账簿、汇总都由此取数）
+-- 已登帐的收款明细，带各种科目名称（收款账簿、快速账簿、汇总都由此取数）；PaidMoney 为登帐时此明细实收（冲销应交）的金额
 CREATE VIEW vCostPaid AS
 SELECT s.PsubID, s.PayID, p.PayDate, p.House, p.CusName, p.Sqace, p.Payway,
        s.CostItemID, s.DateStart, s.DateEnd, CAST(s.DateStart AS DATE) AS dStart, CAST(s.DateEnd AS DATE) AS dEnd,
-       s.Price, s.Amount, s.Units, s.CostMoney, s.PayableID,
+       s.Price, s.Amount, s.Units, s.CostMoney, s.PayMoney AS PaidMoney, s.PayableID,
        c.CostName, c.CostTypeID, t.CostTypeName, d.DetailsName, m.MonthName, q.QuarterName
 FROM EstCostPaySub s
 JOIN EstCostPay p ON p.PayID = s.PayID
@@ -75,7 +75,7 @@ DELIMITER //
 
 -- 会计期各楼号的基本数字，放入临时表tmpSumBase（期间 pStart 0时 至 pEnd 24时）：
 -- 账户结余 = 期末前最后一张已登帐收款单的本次余额；本期应交 = 开始时间在本期的应交；
--- 某应交在某时的欠费 = 现欠费 + 此时以后登帐收回的金额；期初欠费 = 本期以前各应交在期初的欠费；
+-- 某应交在某时的欠费 = 现欠费 + 此时以后登帐冲销的金额；期初欠费 = 本期以前各应交在期初的欠费；
 -- 本期欠费 = 本期各应交在期末的欠费；累计欠费 = 期末以前各应交在期末的欠费；实交合计 = 本期登帐收款明细的金额
 CREATE PROCEDURE sp_Sum_Base(IN pStart VARCHAR(10), IN pEnd VARCHAR(10))
 BEGIN
@@ -89,16 +89,16 @@ BEGIN
     COALESCE((SELECT SUM(e.AbleMoney) FROM EstPayable e WHERE e.House = h.House
               AND CAST(e.DateStart AS DATE) >= dS AND CAST(e.DateStart AS DATE) < dE), 0) AS CurAble,
     COALESCE((SELECT SUM(COALESCE(e.LeaveMoney, e.AbleMoney - e.PayMoney)
-                 + COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dS), 0))
+                 + COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dS), 0))
               FROM EstPayable e WHERE e.House = h.House AND CAST(e.DateStart AS DATE) < dS), 0) AS UpLeave,
     COALESCE((SELECT SUM(COALESCE(e.LeaveMoney, e.AbleMoney - e.PayMoney)
-                 + COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dE), 0))
+                 + COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dE), 0))
               FROM EstPayable e WHERE e.House = h.House
               AND CAST(e.DateStart AS DATE) >= dS AND CAST(e.DateStart AS DATE) < dE), 0) AS CurLeave,
     COALESCE((SELECT SUM(COALESCE(e.LeaveMoney, e.AbleMoney - e.PayMoney)
-                 + COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dE), 0))
+                 + COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v WHERE v.PayableID = e.PsubID AND v.PayDate >= dE), 0))
               FROM EstPayable e WHERE e.House = h.House AND CAST(e.DateStart AS DATE) < dE), 0) AS SumLeave,
-    COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v WHERE v.House = h.House AND v.PayDate >= dS AND v.PayDate < dE), 0) AS SumPay
+    COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v WHERE v.House = h.House AND v.PayDate >= dS AND v.PayDate < dE), 0) AS SumPay
   FROM EstHouse h
   LEFT JOIN EstCustomer u ON u.CusID = h.CusID;
 END //
@@ -113,7 +113,7 @@ BEGIN
   SELECT v.House,
     CASE pKind WHEN 'Details' THEN v.DetailsName WHEN 'Month' THEN v.MonthName
                WHEN 'Quarter' THEN v.QuarterName ELSE v.CostTypeName END AS Name,
-    SUM(v.CostMoney) AS Money
+    SUM(v.PaidMoney) AS Money
   FROM vCostPaid v WHERE v.PayDate >= dS AND v.PayDate < dE
   GROUP BY 1, 2;
 END //
@@ -198,7 +198,7 @@ BEGIN
   DELETE FROM CostTypeSumList;
   INSERT INTO CostTypeSumList
   SELECT t.CostTypeID, t.CostTypeName, pStart, pEnd,
-    COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v
+    COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v
               LEFT JOIN EstHouse h ON h.House = v.House LEFT JOIN EstHousing g ON g.Housing = h.Housing
               WHERE v.CostTypeID = t.CostTypeID AND v.PayDate >= dS AND v.PayDate < dE
               AND COALESCE(g.Area, '') LIKE pArea), 0)
@@ -214,7 +214,7 @@ BEGIN
   DELETE FROM CostItemSumList;
   INSERT INTO CostItemSumList
   SELECT c.CostItemID, c.CostName, pStart, pEnd,
-    COALESCE((SELECT SUM(v.CostMoney) FROM vCostPaid v
+    COALESCE((SELECT SUM(v.PaidMoney) FROM vCostPaid v
               LEFT JOIN EstHouse h ON h.House = v.House LEFT JOIN EstHousing g ON g.Housing = h.Housing
               WHERE v.CostItemID = c.CostItemID AND v.PayDate >= dS AND v.PayDate < dE
               AND COALESCE(g.Area, '') LIKE pArea), 0)

@@ -223,7 +223,7 @@ namespace Estate.CostFinance
         protected void gvDataList_SelectedIndexChanged(object sender, EventArgs e)
         {
             strCurID = this.gvDataList.SelectedValue.ToString();
-            Response.Redirect("EstCostPay.aspx?IntPayID=" + strCurID);
+            Response.Redirect("EstCostPay.aspx?IntPayID=" + new DBEstate.EstCostPaySubInfo().GetPayID(Convert.ToInt32(strCurID)));
         }
 
         //GridView控件换页

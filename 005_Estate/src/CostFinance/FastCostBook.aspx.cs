@@ -138,7 +138,7 @@ namespace Estate.CostFinance
 
             int intPayID;
 
-            intPayID = Convert.ToInt32(strCurID);   //单据号即收费单ID
+            intPayID = paySubsubAD.GetPayID(Convert.ToInt32(strCurID));
 
             Response.Redirect("EstCostPay.aspx?IntPayID=" + intPayID.ToString());
 

@@ -13,7 +13,7 @@
 <asp:ImageButton ID="cmdDateA" runat="server" AlternateText="选择日期" OnClick="cmdDateA_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateA','cmdDateA');" />
 到：<asp:TextBox ID="txtDateB" runat="server" AutoPostBack="true" OnTextChanged="txtDateB_TextChanged" />
 <asp:ImageButton ID="cmdDateB" runat="server" AlternateText="选择日期" OnClick="cmdDateB_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateB','cmdDateB');" />
-<asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" />
+<asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" />
 <asp:UpdatePanel ID="UpdatePanel1" runat="server">
   <ContentTemplate>
   <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="false" DataKeyNames="AffID" EmptyDataText="没有事务"

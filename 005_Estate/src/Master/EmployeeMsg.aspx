@@ -6,7 +6,7 @@
 <form id="form1" runat="server">
 <asp:LinkButton ID="cmdMyInfo" runat="server" OnClick="cmdMyInfo_Click">个人资料</asp:LinkButton>
 姓名：<asp:TextBox ID="txtInputName" runat="server" AutoPostBack="true" OnTextChanged="txtInputName_TextChanged" />
-<asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" />
+<asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" />
 <asp:DataList ID="DataListEmployee" runat="server" RepeatColumns="2">
   <ItemTemplate>
     <table>

@@ -14,7 +14,7 @@
     <td>房号从</td><td><asp:TextBox ID="txtStartNum" runat="server" AutoPostBack="true" OnTextChanged="SearchData" /></td>
     <td>入住从</td><td><asp:TextBox ID="txtDateStart" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
       <asp:ImageButton ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="cmdClock1_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateStart','cmdClock1');" /></td>
-    <td><asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></td>
+    <td><asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" /></td>
   </tr>
   <tr>
     <td>住户</td><td><asp:TextBox ID="txtCusName" runat="server" AutoPostBack="true" OnTextChanged="txtCusName_TextChanged" /></td>
