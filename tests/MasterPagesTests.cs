@@ -125,12 +125,16 @@ namespace Estate.Tests
         [Fact]
         public void PasswordIsChanged()
         {
-            using (var s = FirstRun.LoginAdmin())
+            var user = Colleague.Value;
+            string pwd = "pw" + Seed;
+            using (var s = FirstRun.Login(user.UserName, user.Password))
             {
                 Open(s, "/Master/Index.aspx?StrSetOption=R7", "UserEditPwd.aspx");
-                s.PostBack("cmdPwd", "", "txtPwd2", FirstRun.AdminPassword, "txtRePwd2", FirstRun.AdminPassword);
+                s.PostBack("cmdPwd", "", "txtPwd2", pwd, "txtRePwd2", pwd);
                 Assert.Contains("用户密码修改成功！", s.Html);
             }
+            user.Password = pwd;
+            FirstRun.Login(user.UserName, pwd).Dispose();
         }
 
         [Fact]

@@ -157,8 +157,7 @@ namespace Estate.Tests
                 s.Get("/CusService/EstYawnSearch.aspx");
                 string house = Owing(s, 66m);
                 Assert.True(new EstYawnInfo().EstYawnInsert(house) > 0);
-                s.PostBack("rdoStatus", "", "rdoStatus", "0");
-                System.IO.File.WriteAllText("/tmp/h7/y.html", s.Html);
+                s.Post("cmdAll.x", "1", "cmdAll.y", "1");
                 Command(s, house, "Select");
                 Assert.Contains("/CusService/EstYawns.aspx?IntYawID=", s.Url);
                 Assert.Contains(house, Label(s, "txtHouse"));
