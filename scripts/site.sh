@@ -18,6 +18,7 @@ events { worker_connections 1024; }
 http {
   include /etc/nginx/mime.types;
   access_log off;
+  charset utf-8;
   client_max_body_size 50m;
   client_body_temp_path $W/body; fastcgi_temp_path $W/fastcgi; proxy_temp_path $W/proxy;
   uwsgi_temp_path $W/uwsgi; scgi_temp_path $W/scgi;

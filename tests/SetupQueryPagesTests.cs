@@ -217,7 +217,7 @@ namespace Estate.Tests
                 Assert.Contains("请先上传文件，然后在进行导入！", s.Html);
 
                 Upload(s, "fuExcelFile", page + Seed + ".xls", Workbook(rows), "cmdUpload");
-                Assert.Contains("~/Downloads/" + page + Seed + ".xls", s.Html);
+                Assert.Contains("~/Downloads/" + (page + Seed + ".xls").ToLower(), s.Html);
                 s.PostBack("cmdImport", "");
                 Assert.Contains("Excel表格中共有：3行，成功导入：2行", s.Html);
 

@@ -89,6 +89,8 @@ namespace Estate.Tests
                 Assert.Contains("欢迎您：" + FirstRun.AdminName, s.Html);            // topline
                 Assert.Contains("id=\"headerline1_Li1\"", s.Html);                      // NaviLine, role 1
                 Assert.Contains("../Master/ManageIndex.aspx", s.Html);                  // FoooterLine Panel1, role 1
+                s.Get("/CostFinance/" + Frame(s).Replace("FastPayableBook", "CostDefault"));
+                Assert.Contains("name=\"HouseSelect1$txtHomeNum\"", s.Html);              // HouseSelect.ascx
                 s.Get("/CostQuery/Index.aspx");
                 Assert.Equal("EstSumType.aspx", Frame(s));
                 Assert.Contains("id=\"HyperLink4\"", s.Html);
