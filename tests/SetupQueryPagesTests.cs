@@ -92,11 +92,11 @@ namespace Estate.Tests
             using (var s = FirstRun.LoginAdmin())
             {
                 s.Get("/CostQuery/" + page + ".aspx");
-                string house = PaidFee(s, false, 88.5m);
+                string house = PaidFee(s, false, 88.5m), num = house.Substring(house.IndexOf("号") + 1);
                 DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 string start = first.ToString("yyyy-MM-dd"), end = first.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
 
-                s.PostBack("cmdCreate", "", "txtStartDate", start, "txtEndDate", end, "txtHousing", "", "txtHomeNum", "");
+                s.PostBack("cmdCreate", "", "txtStartDate", start, "txtEndDate", end, "txtHomeNum", num);
                 Assert.Contains("88.5", Row(s, house));
 
                 s.PostBack("cmdExcel", "");
@@ -104,7 +104,7 @@ namespace Estate.Tests
                 Assert.Contains("报表导出成功", s.Html);
 
                 s.Get("/CostQuery/" + page + ".aspx");
-                s.PostBack("cmdCreate", "", "txtStartDate", start, "txtEndDate", end);
+                s.PostBack("cmdCreate", "", "txtStartDate", start, "txtEndDate", end, "txtHomeNum", num);
                 Command(s, house, "Select");
                 Assert.Contains("/CostQuery/HouseCostDetails.aspx", s.Url);
                 Assert.Contains(house, Label(s, "txtHouse"));
