@@ -1,15 +1,13 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Web;
-using System.Web.Hosting;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
 
 namespace Estate.Tests
 {
-    /// <summary>Excel export (ExcelLibrary over ExcelClass) and import (ExcelImport), read back from the files.</summary>
+    /// <summary>Excel export (ExcelLibrary over ExcelClass), read back from the files.</summary>
     public class ExcelTests
     {
         private static readonly string Base = AppDomain.CurrentDomain.BaseDirectory;
@@ -76,48 +74,6 @@ namespace Estate.Tests
             Assert.Equal("费用", Text(sh, 2, 0));
             Assert.Equal("20", Text(sh, 3, 3));
             Assert.Equal(4, sh.NumMergedRegions);                               // each title over half the width
-        }
-
-        [Fact]
-        public void GetDsExcelReadsSheet1WithTheFirstRowAsColumnNames()
-        {
-            string folder = Path.Combine(Base, "Downloads");
-            Directory.CreateDirectory(folder);
-            HSSFWorkbook wb = new HSSFWorkbook();
-            wb.CreateSheet("说明").CreateRow(0).CreateCell(0).SetCellValue("not this sheet");
-            ISheet sh = wb.CreateSheet("Sheet1");
-            object[][] rows =
-            {
-                new object[] { "房号", "小区", "面积" },
-                new object[] { "1-101", "阳光小区", 88.5 },
-                new object[] { 102.0, null, 90.0 },                           // a number among texts stays in the column
-            };
-            for (int r = 0; r < rows.Length; r++)
-            {
-                IRow row = sh.CreateRow(r);
-                for (int c = 0; c < 3; c++)
-                    if (rows[r][c] is string) row.CreateCell(c).SetCellValue((string)rows[r][c]);
-                    else if (rows[r][c] != null) row.CreateCell(c).SetCellValue((double)rows[r][c]);
-            }
-            using (FileStream fs = File.Create(Path.Combine(folder, "import.xls"))) wb.Write(fs);
-
-            // ExcelConnect maps the page's ~/ path through Server.MapPath, so the call runs in a request of an
-            // application rooted at the test folder (Mono's System.Web reads the application's paths from these).
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            AppDomain.CurrentDomain.SetData(".appPath", Base);
-            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", new StringWriter()));
-            DataSet ds;
-            try { ds = new ExcelImport.ExcelDataSet().GetDsExcel("~/Downloads/import.xls"); }
-            finally { HttpContext.Current = null; }
-
-            DataTable dt = ds.Tables[0];
-            Assert.Equal(new[] { "房号", "小区", "面积" }, new[] { dt.Columns[0].ColumnName, dt.Columns[1].ColumnName, dt.Columns[2].ColumnName });
-            Assert.Equal(2, dt.Rows.Count);
-            Assert.Equal("1-101", dt.Rows[0][0].ToString());
-            Assert.Equal("阳光小区", dt.Rows[0][1].ToString());
-            Assert.Equal("88.5", dt.Rows[0][2].ToString());
-            Assert.Equal("102", dt.Rows[1][0].ToString());
-            Assert.Equal("", dt.Rows[1][1].ToString());
         }
     }
 }

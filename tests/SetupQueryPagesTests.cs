@@ -141,7 +141,7 @@ namespace Estate.Tests
             {
                 s.Get("/CusService/EstCostInput.aspx");
                 string house = PaidFee(s, true, 300m);
-                s.PostBack("cboFineEnter", "", "cboFineEnter", "未充值");
+                s.PostBack("cboFineEnter", "", "cboFineEnter", "未充值", "txtHomeNum", house.Substring(house.IndexOf("号") + 1));
                 Command(s, house, "Select");
                 Assert.Contains("符合充值条件", s.Html);
                 s.PostBack("cmdFull", "");
@@ -157,7 +157,7 @@ namespace Estate.Tests
                 s.Get("/CusService/EstYawnSearch.aspx");
                 string house = Owing(s, 66m);
                 Assert.True(new EstYawnInfo().EstYawnInsert(house) > 0);
-                s.Post("cmdAll.x", "1", "cmdAll.y", "1");
+                s.PostBack("txtHomeNum", "", "txtHomeNum", house.Substring(house.IndexOf("号") + 1));
                 Command(s, house, "Select");
                 Assert.Contains("/CusService/EstYawns.aspx?IntYawID=", s.Url);
                 Assert.Contains(house, Label(s, "txtHouse"));

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Web.Hosting;
+using System.Web;
 using ExcelClass;
 
 namespace ExcelLibrary
@@ -108,8 +108,8 @@ namespace ExcelLibrary
         /// </summary>
         private static string ExportPath()
         {
-            return HostingEnvironment.MapPath(ExportFolder)
-                ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExportFiles");
+            return HttpContext.Current != null ? HttpContext.Current.Server.MapPath(ExportFolder)
+                : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExportFiles");
         }
     }
 }

@@ -19,7 +19,7 @@
     <asp:ListItem Value="未充值" Text="未充值" />
     <asp:ListItem Value="已充值" Text="已充值" />
   </asp:DropDownList>
-  至 <asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
+  付款日期至：<asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" /></p>
 <p><asp:Label ID="lblStatus" runat="server" /> <asp:LinkButton ID="cmdFull" runat="server" OnClick="cmdFull_Click">充值完成</asp:LinkButton></p>

@@ -20,7 +20,7 @@
   <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>客户：<asp:TextBox ID="txtCusName" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  至 <asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
+  生成日期至：<asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" /></p>
 <asp:UpdatePanel ID="UpdatePanel1" runat="server">
