@@ -119,7 +119,9 @@ BEGIN
 END //
 
 CREATE PROCEDURE sp_SumDetails_Creat(IN pStart VARCHAR(10), IN pEnd VARCHAR(10))
-BEGIN
+proc: BEGIN
+  -- 会计期从一个月的第一天到一个月的最后一天
+  IF DAYOFMONTH(pStart) <> 1 OR CAST(pEnd AS DATE) <> LAST_DAY(pEnd) THEN SELECT 0 AS intRows; LEAVE proc; END IF;
   CALL sp_Sum_Base(pStart, pEnd);
   CALL sp_Sum_Paid(pStart, pEnd, 'Details');
   DELETE FROM EstSumDetails;
@@ -143,7 +145,9 @@ BEGIN
 END //
 
 CREATE PROCEDURE sp_SumMonth_Creat(IN pStart VARCHAR(10), IN pEnd VARCHAR(10))
-BEGIN
+proc: BEGIN
+  -- 会计期从一个月的第一天到一个月的最后一天
+  IF DAYOFMONTH(pStart) <> 1 OR CAST(pEnd AS DATE) <> LAST_DAY(pEnd) THEN SELECT 0 AS intRows; LEAVE proc; END IF;
   CALL sp_Sum_Base(pStart, pEnd);
   CALL sp_Sum_Paid(pStart, pEnd, 'Month');
   DELETE FROM EstSumMonth;
@@ -159,7 +163,9 @@ BEGIN
 END //
 
 CREATE PROCEDURE sp_SumQuarter_Creat(IN pStart VARCHAR(10), IN pEnd VARCHAR(10))
-BEGIN
+proc: BEGIN
+  -- 会计期从一个月的第一天到一个月的最后一天
+  IF DAYOFMONTH(pStart) <> 1 OR CAST(pEnd AS DATE) <> LAST_DAY(pEnd) THEN SELECT 0 AS intRows; LEAVE proc; END IF;
   CALL sp_Sum_Base(pStart, pEnd);
   CALL sp_Sum_Paid(pStart, pEnd, 'Quarter');
   DELETE FROM EstSumQuarter;
@@ -174,7 +180,9 @@ BEGIN
 END //
 
 CREATE PROCEDURE sp_SumType_Creat(IN pStart VARCHAR(10), IN pEnd VARCHAR(10))
-BEGIN
+proc: BEGIN
+  -- 会计期从一个月的第一天到一个月的最后一天
+  IF DAYOFMONTH(pStart) <> 1 OR CAST(pEnd AS DATE) <> LAST_DAY(pEnd) THEN SELECT 0 AS intRows; LEAVE proc; END IF;
   CALL sp_Sum_Base(pStart, pEnd);
   CALL sp_Sum_Paid(pStart, pEnd, 'Type');
   DELETE FROM EstSumType;
