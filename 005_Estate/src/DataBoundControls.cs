@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 // Mono 的 System.Web 却先取 IEnumerable，而强类型 DataTable 也实现了 IEnumerable，
 // 于是 Mono 逐个绑定 DataRow（分页要求 ICollection 而出错，列值为 DBNull 时强类型属性抛出异常）。
 // Web.config 的 tagMapping 让页面上的这些控件使用下面的子类，绑定 DataTable 时改用它的 DefaultView，与 .NET 相同。
+// Mono 的 DropDownList、ListBox 在 Enabled=false 时不输出 disabled 属性（.NET 4 输出），下拉列表仍可更改，这里与 .NET 相同。
 namespace Estate.DataBound
 {
     public class GridView : System.Web.UI.WebControls.GridView
@@ -27,6 +28,11 @@ namespace Estate.DataBound
 
     public class DropDownList : System.Web.UI.WebControls.DropDownList
     {
+        public override bool SupportsDisabledAttribute
+        {
+            get { return true; }
+        }
+
         public override object DataSource
         {
             get { return base.DataSource; }
@@ -36,6 +42,11 @@ namespace Estate.DataBound
 
     public class ListBox : System.Web.UI.WebControls.ListBox
     {
+        public override bool SupportsDisabledAttribute
+        {
+            get { return true; }
+        }
+
         public override object DataSource
         {
             get { return base.DataSource; }

@@ -26,7 +26,7 @@
       <asp:BoundField DataField="AffDesCribe" HeaderText="流程说明" />
       <asp:BoundField DataField="Affcontent" HeaderText="事务内容" />
       <asp:BoundField DataField="Status" HeaderText="状态" />
-      <asp:BoundField DataField="EmpName" HeaderText="提交人" />
+      <asp:BoundField DataField="EmpName" HeaderText="审批人" />
     </Columns>
   </asp:GridView>
   </ContentTemplate>
