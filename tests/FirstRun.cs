@@ -117,7 +117,7 @@ namespace Estate.Tests
                 if (codes.Length == 0) continue;
                 s.PostBack("cboEmpowerCode", "", "cboEmpowerCode", codes[0]);
                 string emp = Regex.Match(s.Html, "<option value=\"(\\d+)\">" + Regex.Escape(surName) + "</option>").Groups[1].Value;
-                s.PostBack("cmdSave", "", "txtUserName", userName, "cboEmpID", emp, "cboUserType", "0",
+                s.PostBack("cmdSave", "", "txtUserName", userName, "cboEmpID", emp, "cboUserType", userName == AdminName ? "1" : "0",
                     "cboUserStatus", "2", "txtPwd", pwd, "txtRePwd", pwd, "txtApprove", "");
                 Assert.Contains(">" + userName + "<", s.Html);
                 return role;

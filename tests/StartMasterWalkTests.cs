@@ -6,14 +6,21 @@ namespace Estate.Tests
     /// <summary>Start and Master pages as a browser shows them.</summary>
     public class StartMasterWalkTests
     {
-        // 系统级用户（UserType 0）的小区下拉列表不可更改：Mono 的 DropDownList 原先不输出 disabled，浏览器里仍能选别的小区
+        // 系统级用户（UserType 1）可以选择小区；小区级用户（UserType 0）的小区列表在浏览器里不可更改
         [Fact]
-        public void AreaListOfASystemUserIsDisabledInTheBrowser()
+        public void OnlyASystemUserMayChangeTheArea()
         {
+            var select = new Regex("<select[^>]*name=\"cboArea\"[^>]*disabled=\"disabled\"");
             using (var s = FirstRun.LoginAdmin())
             {
                 s.Get("/Master/Housing.aspx");
-                Assert.Matches(new Regex("<select[^>]*name=\"cboArea\"[^>]*disabled=\"disabled\""), s.Html);
+                Assert.DoesNotMatch(select, s.Html);
+            }
+            var user = FirstRun.AddUser("小区用户");
+            using (var s = FirstRun.Login(user.UserName, user.Password))
+            {
+                s.Get("/Master/Housing.aspx");
+                Assert.Matches(select, s.Html);
             }
         }
     }

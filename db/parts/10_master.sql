@@ -107,7 +107,8 @@ CREATE VIEW UserEmpowerList AS
 INSERT INTO UserRole (UserRole, RoleName) VALUES
   (1, '管理员'), (2, '费用管理'), (3, '副管理员'), (4, '查询总帐员'), (5, '系统审计员'),
   (6, '系统测试员'), (7, '二审员'), (8, '终审员'), (9, '客户服务'), (10, '财务会计');
-INSERT INTO UserType (UserType, TypeName) VALUES (0, '系统级用户'), (1, '小区级用户');
+-- 类型1的用户可以选择任一小区（各页面 strUserType=="1" 时小区列表可改），类型0的用户限于本人的小区
+INSERT INTO UserType (UserType, TypeName) VALUES (0, '小区级用户'), (1, '系统级用户');
 INSERT INTO UserStatus (UserStatus, Status) VALUES (1, '禁用'), (2, '启用');
 INSERT INTO syskey (keyID, KeyName, keyValue) VALUES (1010, '首次使用日期', '');
 INSERT INTO UserSoft (keyID, KeyName, keyValue) VALUES
