@@ -7,8 +7,8 @@ cli() { mariadb --socket="$DB_SOCK" -uroot "$@"; }
 start() {
   mkdir -p "$D"
   if [ -f "$PID" ] && kill -0 "$(cat "$PID")" 2>/dev/null; then return 0; fi
-  [ -d "$D/data/mysql" ] || mariadb-install-db --no-defaults --datadir="$D/data" --user=root --auth-root-authentication-method=normal >"$D/install.log" 2>&1
-  mariadbd --no-defaults --datadir="$D/data" --user=root --bind-address=127.0.0.1 --port="$DB_PORT" \
+  [ -d "$D/data/mysql" ] || mariadb-install-db --no-defaults --datadir="$D/data" --tmpdir="$D" --user=root --auth-root-authentication-method=normal >"$D/install.log" 2>&1
+  mariadbd --no-defaults --datadir="$D/data" --tmpdir="$D" --user=root --bind-address=127.0.0.1 --port="$DB_PORT" \
     --socket="$DB_SOCK" --pid-file="$PID" --log-error="$D/error.log" --character-set-server=utf8mb4 \
     --collation-server=utf8mb4_general_ci --skip-name-resolve --lower-case-table-names=1 >/dev/null 2>&1 &
   for i in $(seq 1 60); do cli -e "select 1" >/dev/null 2>&1 && break; sleep 0.5; done

@@ -19,7 +19,7 @@
   楼盘：<asp:TextBox ID="txtHousing" runat="server" AutoPostBack="true" OnTextChanged="txtHousing_TextChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" AutoPostBack="true" OnTextChanged="txtHomeNum_TextChanged" />
   客户：<asp:TextBox ID="txtCusName" runat="server" AutoPostBack="true" OnTextChanged="txtCusName_TextChanged" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" CausesValidation="false" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" CausesValidation="false" OnClick="cmdAll_Click" /></p>
 <p>共 <asp:Label ID="txtDoorCount" runat="server" />
   期初欠费 <asp:Label ID="txtSumMoneyqc" runat="server" />
   本期应交 <asp:Label ID="txtSumMoneyyj" runat="server" />

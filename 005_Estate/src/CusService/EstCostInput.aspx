@@ -11,7 +11,7 @@
   付款日期：<asp:TextBox ID="txtStartDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtStartDate','cmdClock3');" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>科目：<asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   充值：<asp:DropDownList ID="cboFineEnter" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged">
