@@ -34,7 +34,7 @@
 <asp:Panel ID="Panel2" runat="server">
   科目名称：<asp:TextBox ID="txtInputName" runat="server" AutoPostBack="true" OnTextChanged="txtInputName_TextChanged" />
   <asp:ImageButton ID="cmdReSearch" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" CausesValidation="false" OnClick="cmdReSearch_Click" />
-  <asp:ImageButton ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
+  <asp:ImageButton ImageUrl="~/Images/Buttons/new.gif" ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
   <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="false" DataKeyNames="CostItemID"
     OnSelectedIndexChanged="gvDataList_SelectedIndexChanged" OnPageIndexChanging="gvDataList_PageIndexChanging">
     <Columns>

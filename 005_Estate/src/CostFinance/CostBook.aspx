@@ -18,7 +18,7 @@
   楼盘：<asp:TextBox ID="txtHousing" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   客户：<asp:TextBox ID="txtCusName" runat="server" Width="80px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p><asp:Label ID="lblName" runat="server" /><asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" />
   付款方式：<asp:DropDownList ID="cboPayway" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" /></p>
 <p>会计期：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
@@ -28,10 +28,10 @@
   <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate&amp;btn=cmdClock4','SelectDate','width=300,height=300');return false;" />
   费用期间：<asp:TextBox ID="txtDateStart" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtDateStart&amp;btn=cmdClock1','SelectDate','width=300,height=300');return false;" />
   至 <asp:TextBox ID="txtDateEnd" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtDateEnd&amp;btn=cmdClock2','SelectDate','width=300,height=300');return false;" /></p>
 <p>收费笔数：<asp:TextBox ID="txtPayCount" runat="server" ReadOnly="true" Width="60px" />
   合计金额：<asp:TextBox ID="txtSumMoney" runat="server" ReadOnly="true" Width="100px" /></p>

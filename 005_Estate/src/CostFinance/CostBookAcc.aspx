@@ -9,7 +9,7 @@
   楼盘：<asp:TextBox ID="txtHousing" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   摘要：<asp:TextBox ID="txtRemarks" runat="server" Width="100px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>日期：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate&amp;btn=cmdClock3','SelectDate','width=300,height=300');return false;" />

@@ -15,7 +15,7 @@
 <table>
 <tr><td>单据号：</td><td><asp:Label ID="txtPayID" runat="server" /></td>
     <td>收款日期：</td><td><asp:Label ID="txtDate" runat="server" />
-      <asp:ImageButton ID="cmdGetDate" runat="server" AlternateText="选择日期" Visible="false" /></td>
+      <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdGetDate" runat="server" AlternateText="选择日期" Visible="false" /></td>
     <td>登帐：</td><td><asp:CheckBox ID="checkFinish" runat="server" Enabled="false" /></td></tr>
 <tr><td>楼号：</td><td><asp:Label ID="txtHouse" runat="server" /></td>
     <td>客户姓名：</td><td><asp:Label ID="txtCusName" runat="server" /></td>

@@ -14,7 +14,7 @@
   单元：<asp:TextBox ID="txtUnit" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   层号：<asp:TextBox ID="txtTier" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   户号：<asp:TextBox ID="txtDoor" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>房号从：<asp:TextBox ID="txtStartNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   到：<asp:TextBox ID="txtEndNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   科目：<asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" />

@@ -20,15 +20,15 @@
   单元：<asp:TextBox ID="txtUnit" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   层号：<asp:TextBox ID="txtTier" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   户号：<asp:TextBox ID="txtDoor" runat="server" Width="40px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
+  <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>房号从：<asp:TextBox ID="txtStartNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   到：<asp:TextBox ID="txtEndNum" runat="server" Width="60px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   科目：<asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" /></p>
 <p>费用期间：<asp:TextBox ID="txtDateStart" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="cmdClock1_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="cmdClock1_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtDateStart&amp;btn=cmdClock1','SelectDate','width=300,height=300');return false;" />
   至 <asp:TextBox ID="txtDateEnd" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="cmdClock2_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="cmdClock2_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtDateEnd&amp;btn=cmdClock2','SelectDate','width=300,height=300');return false;" />
   新单价：<asp:TextBox ID="txtNewPrice" runat="server" Width="70px" />
   <asp:LinkButton ID="cmdEditPrice" runat="server" OnClick="cmdEditPrice_Click">修改查询结果单价</asp:LinkButton></p>

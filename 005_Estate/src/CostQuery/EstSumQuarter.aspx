@@ -12,7 +12,7 @@
   至 <asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
   <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" CausesValidation="false" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" />
-  <asp:ImageButton ID="cmdAll0" runat="server" AlternateText="清空日期" CausesValidation="false" OnClick="cmdAll0_Click" />
+  <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll0" runat="server" AlternateText="清空日期" CausesValidation="false" OnClick="cmdAll0_Click" />
   <asp:RequiredFieldValidator ID="rfvStartdate" runat="server" ControlToValidate="txtStartDate" ValidationGroup="Create" ErrorMessage="请输入开始日期" />
   <asp:RequiredFieldValidator ID="rfvEndDate" runat="server" ControlToValidate="txtEndDate" ValidationGroup="Create" ErrorMessage="请输入截止日期" /></p>
 <p>小区：<asp:DropDownList ID="cboArea" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboArea_SelectedIndexChanged" />

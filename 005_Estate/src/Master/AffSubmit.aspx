@@ -10,7 +10,7 @@
 <table>
   <tr><td>审批流程</td><td><asp:DropDownList ID="cboPathID" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboPathID_SelectedIndexChanged" /><asp:RequiredFieldValidator ID="rfvPath" runat="server" ControlToValidate="cboPathID" ValidationGroup="Affairs" ErrorMessage="请选择审批流程" /></td></tr>
   <tr><td>提交日期</td><td><asp:TextBox ID="txtSubmitDate" runat="server" />
-    <asp:ImageButton ID="cmdDate" runat="server" AlternateText="选择日期" CausesValidation="false" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtSubmitDate','');" />
+    <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdDate" runat="server" AlternateText="选择日期" CausesValidation="false" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtSubmitDate','');" />
     <asp:RequiredFieldValidator ID="rfvDate" runat="server" ControlToValidate="txtSubmitDate" ValidationGroup="Affairs" ErrorMessage="请输入提交日期" /></td></tr>
   <tr><td>事务内容</td><td><asp:TextBox ID="txtAffairs" runat="server" TextMode="MultiLine" Rows="4" Columns="50" /><asp:RequiredFieldValidator ID="rfvAffairs" runat="server" ControlToValidate="txtAffairs" ValidationGroup="Affairs" ErrorMessage="请输入事务内容" /></td></tr>
   <tr><td><asp:Label ID="lblMainKey" runat="server" Text="工作主线" /></td><td><asp:TextBox ID="txtMainKey" runat="server" /></td></tr>

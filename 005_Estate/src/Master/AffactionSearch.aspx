@@ -10,9 +10,9 @@
 流程：<asp:TextBox ID="txtItemName" runat="server" AutoPostBack="true" OnTextChanged="txtItemName_TextChanged" />
 内容：<asp:TextBox ID="txtAffcontent" runat="server" AutoPostBack="true" OnTextChanged="txtAffcontent_TextChanged" />
 日期从：<asp:TextBox ID="txtDateA" runat="server" AutoPostBack="true" OnTextChanged="txtDateA_TextChanged" />
-<asp:ImageButton ID="cmdDateA" runat="server" AlternateText="选择日期" OnClick="cmdDateA_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateA','cmdDateA');" />
+<asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdDateA" runat="server" AlternateText="选择日期" OnClick="cmdDateA_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateA','cmdDateA');" />
 到：<asp:TextBox ID="txtDateB" runat="server" AutoPostBack="true" OnTextChanged="txtDateB_TextChanged" />
-<asp:ImageButton ID="cmdDateB" runat="server" AlternateText="选择日期" OnClick="cmdDateB_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateB','cmdDateB');" />
+<asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdDateB" runat="server" AlternateText="选择日期" OnClick="cmdDateB_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateB','cmdDateB');" />
 <asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" />
 <asp:UpdatePanel ID="UpdatePanel1" runat="server">
   <ContentTemplate>

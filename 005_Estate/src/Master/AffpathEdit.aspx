@@ -31,7 +31,7 @@
 <table>
   <tr><td>审批级数</td><td><asp:TextBox ID="txtPvOrder" runat="server" /></td></tr>
   <tr><td>审批人员</td><td><input type="text" id="txtPvName" runat="server" />
-    <asp:ImageButton ID="cmdGetName" runat="server" AlternateText="选择人员" /></td></tr>
+    <asp:ImageButton ImageUrl="~/Images/Buttons/select.gif" ID="cmdGetName" runat="server" AlternateText="选择人员" /></td></tr>
   <tr><td>审批动作</td><td><asp:DropDownList ID="cboPvAction" runat="server">
     <asp:ListItem Value=""></asp:ListItem>
     <asp:ListItem>审核</asp:ListItem>

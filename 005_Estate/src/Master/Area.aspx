@@ -28,7 +28,7 @@
   <asp:LinkButton ID="cmdHousing" runat="server" CausesValidation="false" OnClick="cmdHousing_Click">编辑楼盘</asp:LinkButton>
   小区名称：<asp:TextBox ID="txtQurAreaName" runat="server" AutoPostBack="true" OnTextChanged="txtQurAreaName_TextChanged" />
   <asp:ImageButton ID="cmdReSearch" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" CausesValidation="false" OnClick="cmdReSearch_Click" />
-  <asp:ImageButton ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
+  <asp:ImageButton ImageUrl="~/Images/Buttons/new.gif" ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
   <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="false" EmptyDataText="没有小区"
     OnSelectedIndexChanged="gvDataList_SelectedIndexChanged" OnPageIndexChanging="gvDataList_PageIndexChanging">
     <Columns>

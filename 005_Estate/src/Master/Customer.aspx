@@ -30,7 +30,7 @@
   姓名：<asp:TextBox ID="txtQurSurName" runat="server" AutoPostBack="true" OnTextChanged="txtQurSurName_TextChanged" />
   性别：<asp:DropDownList ID="cboQurSex" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboQurSex_SelectedIndexChanged"><asp:ListItem Value=""></asp:ListItem><asp:ListItem>男</asp:ListItem><asp:ListItem>女</asp:ListItem></asp:DropDownList>
   <asp:ImageButton ID="cmdReSearch" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" CausesValidation="false" OnClick="cmdReSearch_Click" />
-  <asp:ImageButton ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
+  <asp:ImageButton ImageUrl="~/Images/Buttons/new.gif" ID="cmdAddNew" runat="server" AlternateText="新增" CausesValidation="false" OnClick="cmdAddNew_Click" />
   <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="false" EmptyDataText="没有住户"
     OnSelectedIndexChanged="gvDataList_SelectedIndexChanged" OnPageIndexChanging="gvDataList_PageIndexChanging" OnSorting="gvDataList_Sorting">
     <Columns>

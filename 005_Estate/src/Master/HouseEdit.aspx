@@ -27,9 +27,9 @@
 <asp:Label ID="lblSaveTag" runat="server" />
 <table>
   <tr><td>住户</td><td><asp:TextBox ID="txtCusName" runat="server" ReadOnly="true" /><asp:HiddenField ID="txtCusID" runat="server" />
-    <asp:ImageButton ID="cmdCusSelect" runat="server" AlternateText="选择住户" CausesValidation="false" OnClick="cmdCusSelect_Click" OnClientClick="return OpenDialog('../Dialogs/CustomSelect.aspx','txtCusID','cmdCusSelect');" /></td></tr>
+    <asp:ImageButton ImageUrl="~/Images/Buttons/select.gif" ID="cmdCusSelect" runat="server" AlternateText="选择住户" CausesValidation="false" OnClick="cmdCusSelect_Click" OnClientClick="return OpenDialog('../Dialogs/CustomSelect.aspx','txtCusID','cmdCusSelect');" /></td></tr>
   <tr><td>入住时间</td><td><asp:TextBox ID="txtDate" runat="server" />
-    <asp:ImageButton ID="cmdDate" runat="server" AlternateText="选择日期" CausesValidation="false" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDate','');" /></td></tr>
+    <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdDate" runat="server" AlternateText="选择日期" CausesValidation="false" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDate','');" /></td></tr>
   <tr><td>基本户型</td><td><asp:TextBox ID="txtBasicType" runat="server" /></td></tr>
   <tr><td>户型</td><td><asp:TextBox ID="txtHouseType" runat="server" /></td></tr>
   <tr><td>面积</td><td><asp:TextBox ID="txtSpace" runat="server" /></td></tr>

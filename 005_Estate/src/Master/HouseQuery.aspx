@@ -13,7 +13,7 @@
     <td>房号</td><td><asp:TextBox ID="txtHomeNum" runat="server" AutoPostBack="true" OnTextChanged="txtHomeNum_TextChanged" /></td>
     <td>房号从</td><td><asp:TextBox ID="txtStartNum" runat="server" AutoPostBack="true" OnTextChanged="SearchData" /></td>
     <td>入住从</td><td><asp:TextBox ID="txtDateStart" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
-      <asp:ImageButton ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="cmdClock1_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateStart','cmdClock1');" /></td>
+      <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="cmdClock1_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateStart','cmdClock1');" /></td>
     <td><asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" /></td>
   </tr>
   <tr>
@@ -23,7 +23,7 @@
       户号<asp:TextBox ID="txtDoor" runat="server" AutoPostBack="true" OnTextChanged="SearchData" /></td>
     <td>到</td><td><asp:TextBox ID="txtEndNum" runat="server" AutoPostBack="true" OnTextChanged="SearchData" /></td>
     <td>到</td><td><asp:TextBox ID="txtDateEnd" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
-      <asp:ImageButton ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="cmdClock2_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateEnd','cmdClock2');" /></td>
+      <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock2" runat="server" AlternateText="选择日期" OnClick="cmdClock2_Click" OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtDateEnd','cmdClock2');" /></td>
   </tr>
 </table>
 <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="false" EmptyDataText="没有楼号"
