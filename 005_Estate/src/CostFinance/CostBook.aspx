@@ -22,10 +22,10 @@
 <p><asp:Label ID="lblName" runat="server" /><asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" />
   付款方式：<asp:DropDownList ID="cboPayway" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" /></p>
 <p>会计期：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate&amp;btn=cmdClock3','SelectDate','width=300,height=300');return false;" />
   至 <asp:TextBox ID="txtEndDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate&amp;btn=cmdClock4','SelectDate','width=300,height=300');return false;" />
   费用期间：<asp:TextBox ID="txtDateStart" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock1" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"

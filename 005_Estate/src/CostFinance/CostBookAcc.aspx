@@ -11,10 +11,10 @@
   摘要：<asp:TextBox ID="txtRemarks" runat="server" Width="100px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll" runat="server" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>日期：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate&amp;btn=cmdClock3','SelectDate','width=300,height=300');return false;" />
   至 <asp:TextBox ID="txtEndDate" runat="server" Width="90px" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="CmdButton_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate&amp;btn=cmdClock4','SelectDate','width=300,height=300');return false;" /></p>
 <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="true" DataKeyNames="流水ID" EmptyDataText="没有符合条件的记录"
   OnSelectedIndexChanged="gvDataList_SelectedIndexChanged" OnPageIndexChanging="gvDataList_PageIndexChanging">

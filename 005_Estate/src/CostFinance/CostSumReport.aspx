@@ -13,10 +13,10 @@
 </asp:RadioButtonList>
 <p><asp:Label ID="lblName0" runat="server" Text="小区：" /><asp:DropDownList ID="cboArea" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboArea_SelectedIndexChanged" />
   <asp:Label ID="txtStartDateName" runat="server" /><asp:TextBox ID="txtStartDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate','SelectDate','width=300,height=300');return false;" />
   <asp:Label ID="txtEndDateName" runat="server" Text="结束时间：" /><asp:TextBox ID="txtEndDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate','SelectDate','width=300,height=300');return false;" />
   <asp:Panel ID="Panel1" runat="server"><asp:LinkButton ID="cmdRefresh" runat="server" OnClick="cmdRefresh_Click">生成汇总</asp:LinkButton></asp:Panel></p>
 <p><asp:Label ID="txtSumType" runat="server" Text="按总账科目汇总" /></p>

@@ -37,11 +37,11 @@
 <p>收费科目：<asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboCostItem_SelectedIndexChanged" />
   <asp:RequiredFieldValidator ID="rfvItem" runat="server" ControlToValidate="cboCostItem" ErrorMessage="请选择科目" ValidationGroup="Sub">*</asp:RequiredFieldValidator>
   开始时间：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdGetDate1" runat="server" AlternateText="选择日期" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdGetDate1" runat="server" AlternateText="选择日期" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate','SelectDate','width=300,height=300');return false;" />
   <asp:RequiredFieldValidator ID="rfvStartDade" runat="server" ControlToValidate="txtStartDate" ErrorMessage="请输入开始时间" ValidationGroup="Sub">*</asp:RequiredFieldValidator>
   结束时间：<asp:TextBox ID="txtEndDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdGetDate2" runat="server" AlternateText="选择日期" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdGetDate2" runat="server" AlternateText="选择日期" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate','SelectDate','width=300,height=300');return false;" />
   <asp:RequiredFieldValidator ID="rfvEndDate" runat="server" ControlToValidate="txtEndDate" ErrorMessage="请输入结束时间" ValidationGroup="Sub">*</asp:RequiredFieldValidator></p>
 <p>单价：<asp:TextBox ID="txtPrice" runat="server" Width="70px" AutoPostBack="true" OnTextChanged="txtPrice_TextChanged" />

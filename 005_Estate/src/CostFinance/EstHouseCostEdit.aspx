@@ -10,7 +10,7 @@
 <table>
 <tr><td>资费ID：</td><td><asp:Label ID="txtCostID" runat="server" /></td></tr>
 <tr><td>楼号：</td><td><asp:TextBox ID="txtHouse" runat="server" />
-  <asp:ImageButton ID="cmdHouse" runat="server" AlternateText="选择楼号" OnClick="cmdHouse_Click" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/select.gif" ID="cmdHouse" runat="server" AlternateText="选择楼号" OnClick="cmdHouse_Click" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/HouseSelect.aspx?ctl=txtHouse&amp;btn=cmdHouse','HouseSelect','width=700,height=500');return false;" />
   <asp:RequiredFieldValidator ID="rfvHouse" runat="server" ControlToValidate="txtHouse" ErrorMessage="请选择楼号" ValidationGroup="Save">*</asp:RequiredFieldValidator></td></tr>
 <tr><td>面积：</td><td><asp:TextBox ID="txtSqace" runat="server" /></td></tr>

@@ -10,16 +10,16 @@
 <table>
 <tr><td>单据ID：</td><td><asp:Label ID="txtPsubID" runat="server" /></td></tr>
 <tr><td>楼号：</td><td><asp:TextBox ID="txtHouse" runat="server" />
-  <asp:ImageButton ID="cmdHouse" runat="server" AlternateText="选择楼号" OnClick="cmdHouse_Click" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/select.gif" ID="cmdHouse" runat="server" AlternateText="选择楼号" OnClick="cmdHouse_Click" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/HouseSelect.aspx?ctl=txtHouse&amp;btn=cmdHouse','HouseSelect','width=700,height=500');return false;" />
   <asp:RequiredFieldValidator ID="rfvHouse" runat="server" ControlToValidate="txtHouse" ErrorMessage="请选择楼号" ValidationGroup="Save">*</asp:RequiredFieldValidator></td></tr>
 <tr><td>面积：</td><td><asp:TextBox ID="txtSqace" runat="server" /></td></tr>
 <tr><td>开始时间：</td><td><asp:TextBox ID="txtStartDate" runat="server" />
-  <asp:ImageButton ID="cmdGetDate1" runat="server" AlternateText="选择日期" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdGetDate1" runat="server" AlternateText="选择日期" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate','SelectDate','width=300,height=300');return false;" />
   <asp:RequiredFieldValidator ID="rfvStartDade" runat="server" ControlToValidate="txtStartDate" ErrorMessage="请输入开始时间" ValidationGroup="Save">*</asp:RequiredFieldValidator></td></tr>
 <tr><td>结束时间：</td><td><asp:TextBox ID="txtEndDate" runat="server" />
-  <asp:ImageButton ID="cmdGetDate2" runat="server" AlternateText="选择日期" CausesValidation="false"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdGetDate2" runat="server" AlternateText="选择日期" CausesValidation="false"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate','SelectDate','width=300,height=300');return false;" />
   <asp:RequiredFieldValidator ID="rfvEndDate" runat="server" ControlToValidate="txtEndDate" ErrorMessage="请输入结束时间" ValidationGroup="Save">*</asp:RequiredFieldValidator></td></tr>
 <tr><td>收费科目：</td><td><asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboCostItem_SelectedIndexChanged" />

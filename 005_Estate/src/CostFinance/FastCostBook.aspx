@@ -6,10 +6,10 @@
 <form id="form1" runat="server">
 <h3>查询交费 <asp:LinkButton ID="cmdExcel" runat="server" OnClick="cmdExcel_Click">导出Excel</asp:LinkButton></h3>
 <p>会计期：<asp:TextBox ID="txtStartDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtStartDate&amp;btn=cmdClock3','SelectDate','width=300,height=300');return false;" />
   至 <asp:TextBox ID="txtEndDate" runat="server" Width="90px" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
     OnClientClick="window.open('../Dialogs/SelectDate.aspx?ctl=txtEndDate&amp;btn=cmdClock4','SelectDate','width=300,height=300');return false;" />
   <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll0" runat="server" AlternateText="清除日期" OnClick="cmdAll0_Click" /></p>
 <p><asp:Label ID="lblName0" runat="server" Text="小区：" /><asp:DropDownList ID="cboArea" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboArea_SelectedIndexChanged" />

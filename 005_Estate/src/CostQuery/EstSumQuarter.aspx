@@ -7,10 +7,10 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <h3>季报汇总</h3>
 <p>会计期：<asp:TextBox ID="txtStartDate" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" CausesValidation="false" OnClick="cmdClock3_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" CausesValidation="false" OnClick="cmdClock3_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtStartDate','cmdClock3');" />
   至 <asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="SearchData" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" CausesValidation="false" OnClick="cmdClock4_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" CausesValidation="false" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" />
   <asp:ImageButton ImageUrl="~/Images/Buttons/all.gif" ID="cmdAll0" runat="server" AlternateText="清空日期" CausesValidation="false" OnClick="cmdAll0_Click" />
   <asp:RequiredFieldValidator ID="rfvStartdate" runat="server" ControlToValidate="txtStartDate" ValidationGroup="Create" ErrorMessage="请输入开始日期" />

@@ -9,7 +9,7 @@
   楼盘：<asp:TextBox ID="txtHousing" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   客户：<asp:TextBox ID="txtCusName" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   付款日期：<asp:TextBox ID="txtStartDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtStartDate','cmdClock3');" />
   <asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>科目：<asp:DropDownList ID="cboCostItem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ComboBox_SelectedIndexChanged" />
@@ -20,7 +20,7 @@
     <asp:ListItem Value="已充值" Text="已充值" />
   </asp:DropDownList>
   付款日期至：<asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" /></p>
 <p><asp:Label ID="lblStatus" runat="server" /> <asp:LinkButton ID="cmdFull" runat="server" OnClick="cmdFull_Click">充值完成</asp:LinkButton></p>
 <asp:GridView ID="gvDataList" runat="server" AutoGenerateColumns="true"

@@ -15,13 +15,13 @@
 <p>小区：<asp:DropDownList ID="cboArea" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cboArea_SelectedIndexChanged" />
   楼盘：<asp:TextBox ID="txtHousing" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   生成日期：<asp:TextBox ID="txtStartDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock3" runat="server" AlternateText="选择日期" OnClick="cmdClock3_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtStartDate','cmdClock3');" />
   <asp:ImageButton ID="cmdAll" runat="server" ImageUrl="~/Images/Buttons/all.gif" AlternateText="全部" OnClick="cmdAll_Click" /></p>
 <p>客户：<asp:TextBox ID="txtCusName" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   房号：<asp:TextBox ID="txtHomeNum" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
   生成日期至：<asp:TextBox ID="txtEndDate" runat="server" AutoPostBack="true" OnTextChanged="TextBox_TextChanged" />
-  <asp:ImageButton ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
+  <asp:ImageButton ImageUrl="~/Images/Buttons/date.gif" ID="cmdClock4" runat="server" AlternateText="选择日期" OnClick="cmdClock4_Click"
     OnClientClick="return OpenDialog('../Dialogs/SelectDate.aspx','txtEndDate','cmdClock4');" /></p>
 <asp:UpdatePanel ID="UpdatePanel1" runat="server">
   <ContentTemplate>
