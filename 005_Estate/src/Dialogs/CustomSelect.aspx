@@ -24,6 +24,7 @@
                 <asp:BoundField DataField="Tel" HeaderText="电话" />
                 <asp:BoundField DataField="Address" HeaderText="地址" />
             </Columns>
+            <SelectedRowStyle BackColor="#C8D8F0" Font-Bold="true" />
         </asp:GridView>
         <asp:HiddenField ID="txtGetvalue" runat="server" />
     </form>

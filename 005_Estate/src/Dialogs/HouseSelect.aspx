@@ -26,6 +26,7 @@
                 <asp:BoundField DataField="户号" HeaderText="户号" />
                 <asp:BoundField DataField="面积" HeaderText="面积" />
             </Columns>
+            <SelectedRowStyle BackColor="#C8D8F0" Font-Bold="true" />
         </asp:GridView>
         <asp:HiddenField ID="txtGetName" runat="server" />
     </form>

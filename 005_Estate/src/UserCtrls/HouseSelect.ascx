@@ -11,5 +11,6 @@
             <asp:BoundField DataField="客户姓名" HeaderText="客户姓名" />
             <asp:BoundField DataField="面积" HeaderText="面积" />
         </Columns>
+        <SelectedRowStyle BackColor="#C8D8F0" Font-Bold="true" />
     </asp:GridView>
 </div>
