@@ -18,7 +18,7 @@ load() {
   cli -e "DROP DATABASE IF EXISTS estate; CREATE DATABASE estate CHARACTER SET utf8mb4;
     CREATE USER IF NOT EXISTS 'estate'@'127.0.0.1' IDENTIFIED BY 'estate'; CREATE USER IF NOT EXISTS 'estate'@'localhost' IDENTIFIED BY 'estate';
     GRANT ALL ON estate.* TO 'estate'@'127.0.0.1'; GRANT ALL ON estate.* TO 'estate'@'localhost';"
-  cat "$ROOT/db/Estate.sql" $(ls "$ROOT"/db/parts/*.sql 2>/dev/null) | cli estate
+  cli estate < "$ROOT/db/Estate.sql"
 }
 stop() {
   if [ -f "$PID" ]; then p=$(cat "$PID"); kill "$p" 2>/dev/null || true

@@ -4,7 +4,7 @@ using DBMaster;
 
 namespace DBEstate.DsEstateTableAdapters
 {
-    // DsEstate 的表格转接器：表和存储过程见 db/parts/20_estate.sql；查询的列名（含中文别名）同 DsEstate 各表
+    // DsEstate 的表格转接器：表和存储过程见 db/Estate.sql；查询的列名（含中文别名）同 DsEstate 各表
 
     /// <summary>房屋查询条件：小区、楼号、单元、层、户的模糊串，房号范围</summary>
     internal static class HouseFilter

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace DBMaster.DsMasterTableAdapters
 {
-    // DsMaster 的表格转接器：各方法的SQL对应 db/parts/10_master.sql 中的表和视图
+    // DsMaster 的表格转接器：各方法的SQL对应 db/Estate.sql 中的表和视图
 
     public class EmployeeTableAdapter : TableAdapterBase
     {
