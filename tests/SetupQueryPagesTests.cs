@@ -215,6 +215,9 @@ namespace Estate.Tests
                 s.Get("/BasicSetup/" + page + ".aspx");
                 s.PostBack("cmdImport", "");
                 Assert.Contains("请先上传文件，然后在进行导入！", s.Html);
+                s.PostBack("cmdUpload", "");   // 上传 with no file chosen
+                s.PostBack("cmdImport", "");
+                Assert.Contains("请先上传文件，然后在进行导入！", s.Html);
 
                 Upload(s, "fuExcelFile", page + Seed + ".xls", Workbook(rows), "cmdUpload");
                 Assert.Contains("~/Downloads/" + (page + Seed + ".xls").ToLower(), s.Html);

@@ -100,6 +100,10 @@ namespace Estate.BasicSetup
                     fuExcelFile.SaveAs(strFullName);
                 }
             }
+            if (string.IsNullOrEmpty(srtName))
+            {
+                return string.Empty;
+            }
             string strResourceName = "~/Downloads/" + srtName;
             return strResourceName;
         }

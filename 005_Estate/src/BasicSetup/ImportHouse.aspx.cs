@@ -179,7 +179,10 @@ namespace Estate.BasicSetup
                 fuExcelFile.SaveAs(savePath+saveFileName);
                 
             }
-           // When no file was posted, the result is the folder path alone.
+           if (string.IsNullOrEmpty(saveFileName))
+           {
+               return string.Empty;
+           }
            return "~/Downloads/" + saveFileName;
        
         }
