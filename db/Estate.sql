@@ -570,15 +570,22 @@ BEGIN
   SELECT vRows;
 END //
 
--- 从楼盘销售系统、楼盘自动编号系统导入小区资料：这两个外部系统没有接入（Calnoren_Area、Edit_Area 为空），不导入任何数据
+-- 从楼盘销售系统（Calnoren_Area）、楼盘自动编号系统（Edit_Area）取所选小区：本系统还没有此小区时转入 EstArea，
+-- 返回转入的行数；外部系统的楼盘、房屋等资料在本系统没有表，不转入
 CREATE PROCEDURE sp_GetSeltaDexInfo(IN pArea VARCHAR(50), IN pEmpName VARCHAR(50), IN pDepartment VARCHAR(50))
 BEGIN
-  SELECT 0;
+  INSERT INTO EstArea (Area, AreaName, Company, Tel)
+  SELECT c.Area, c.AreaName, c.Company, c.ServiceTel FROM Calnoren_Area c
+  WHERE c.Area = pArea AND NOT EXISTS (SELECT 1 FROM EstArea a WHERE a.Area = c.Area);
+  SELECT ROW_COUNT();
 END //
 
 CREATE PROCEDURE sp_GetHouseEditInfo(IN pArea VARCHAR(50), IN pEmpName VARCHAR(50), IN pDepartment VARCHAR(50))
 BEGIN
-  SELECT 0;
+  INSERT INTO EstArea (Area, AreaName)
+  SELECT e.Area, e.AreaName FROM Edit_Area e
+  WHERE e.Area = pArea AND NOT EXISTS (SELECT 1 FROM EstArea a WHERE a.Area = e.Area);
+  SELECT ROW_COUNT();
 END //
 
 DELIMITER ;

@@ -95,14 +95,39 @@ namespace Estate.Tests
         }
 
         [Fact]
-        public void GetHouseInfoExplainsThatTheSalesSystemIsAbsent()
+        public void GetHouseInfoExplainsThatTheSalesSystemIsAbsentAndTakesOverItsArea()
         {
             using (var s = FirstRun.LoginAdmin())
             {
                 Open(s, "/BasicSetup/Index.aspx?StrSetOption=H1", "GetHouseInfo.aspx");
                 s.PostBack("rdoSelectMode$0", "", "rdoSelectMode", "0");
                 Assert.Contains("经验证本系统并没有与销售系统一起运行", s.Html);
+
+                // the sales system's area, as it would stand there
+                string area = "S" + Seed;
+                Db.Run("INSERT INTO Calnoren_Area (Area, AreaName, Company, ServiceTel) VALUES (@Area, @AreaName, '销售物业', '5550101')",
+                    "@Area", area, "@AreaName", area + "名");
+                try
+                {
+                    Open(s, "/BasicSetup/Index.aspx?StrSetOption=H1", "GetHouseInfo.aspx");
+                    s.PostBack("rdoSelectMode$0", "", "rdoSelectMode", "0");
+                    s.PostBack("cmdGetBySales", "", "cboArea", area);
+                    Assert.Contains("Area.aspx?StrArea=" + area, s.Url);
+                    var row = new DBEstate.EstAreaInfo().SelectData(area).Rows[0];
+                    Assert.Equal(area + "名|销售物业|5550101", row["AreaName"] + "|" + row["Company"] + "|" + row["Tel"]);
+
+                    s.Get("/Master/GetHouseInfo.aspx");
+                    s.PostBack("rdoSelectMode$0", "", "rdoSelectMode", "0");
+                    s.PostBack("cmdGetBySales", "", "cboArea", area);
+                    Assert.Contains("信息不成功或没有可获取的信息！", s.Html);
+                }
+                finally { Db.Run("DELETE FROM Calnoren_Area WHERE Area = @Area", "@Area", area); }
             }
+        }
+
+        class Db : DBMaster.TableAdapterBase
+        {
+            public static int Run(string strSql, params object[] prms) { return Execute(strSql, prms); }
         }
 
         // ---------- staff, users, system settings ----------
