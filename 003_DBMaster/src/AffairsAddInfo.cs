@@ -82,9 +82,17 @@ namespace DBMaster
 
                 if (intRtn > 0)
                 {
-                    // The return value is ignored, and an exception here is caught, returning 0
-                    // even though the task row is already inserted.
-                    affairsAd.sp_Affairs_SubAdd(em.intAffID, em.intPathID );
+                    // The return value is ignored; if the procedure throws, the task row is removed
+                    // again and 0 is returned.
+                    try
+                    {
+                        affairsAd.sp_Affairs_SubAdd(em.intAffID, em.intPathID );
+                    }
+                    catch (Exception)
+                    {
+                        affairsAd.Delete(em.intAffID);
+                        throw;
+                    }
                 }
 
                 return intRtn;
