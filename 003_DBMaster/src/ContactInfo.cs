@@ -211,7 +211,7 @@ namespace DBMaster
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
 
@@ -225,7 +225,7 @@ namespace DBMaster
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
     }
