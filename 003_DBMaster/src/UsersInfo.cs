@@ -203,7 +203,7 @@ namespace DBMaster
         /// <returns>职位</returns>
         public string GetUserApproveByName(string strUserName)
         {
-            return userAd.GetUserApproveByName(strUserName).ToString();
+            return Convert.ToString(userAd.GetUserApproveByName(strUserName));
         }
 
         /// <summary>
