@@ -76,7 +76,7 @@ namespace Estate.Admins
                 return;
             }
 
-            strImageTop = SaveImageTop(intRidaoTop);
+            strImageTop = SaveImageTop(rblTopImge.SelectedIndex + 1);
             ImageTop.ImageUrl = strImageTop;
         }
 
@@ -151,7 +151,7 @@ namespace Estate.Admins
                 return;
             }
 
-            strImageNav = SaveImageNav(intRidaoNav);
+            strImageNav = SaveImageNav(rblNavImage.SelectedIndex + 1);
             ImageNav.ImageUrl = strImageNav;
         }
 
