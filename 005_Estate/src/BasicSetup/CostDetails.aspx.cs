@@ -22,8 +22,8 @@ namespace Estate.BasicSetup
         CostDetailsItemInfo costDetailsAd = new CostDetailsItemInfo();
         FunWebMessage fp = new FunWebMessage();
 
-        static int intDetails;
-        static string strDetailsName;
+        int intDetails;
+        string strDetailsName;
         #endregion
 
         #region 页面运行初始处理
@@ -95,6 +95,7 @@ namespace Estate.BasicSetup
             gvDataList.EditIndex = e.NewEditIndex;
             BindGridView();
             intDetails = System.Convert.ToInt32(((TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtDetails")).Text);
+            ViewState["EditDetailsID"] = intDetails;
             }
 
         /// <summary>
@@ -113,6 +114,7 @@ namespace Estate.BasicSetup
         protected void gvDataList_RowUpdating(Object sender, GridViewUpdateEventArgs e)
             {
             strDetailsName = ((TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName")).Text;
+            intDetails = (int)ViewState["EditDetailsID"];
 
             int intResult = costDetailsAd.UpdateData(strDetailsName, intDetails);
 
