@@ -267,7 +267,11 @@ namespace Estate.BasicSetup
 
         protected void cmdSave_Click(object sender, EventArgs e)
         {
-            if (CheckRepeat())
+            if (string.IsNullOrEmpty(txtCostItemID.Text))
+            {
+                
+            }
+            else if (CheckRepeat())
             {
                 fp.WebMsgBox(this.Page, "要添加的记录编号重复，不能添加！   ");
             }
