@@ -12,10 +12,10 @@ namespace Estate.BasicSetup
     {
         private CostMonthItemInfo costMonthAd = new CostMonthItemInfo();
         /// <summary>
-        /// Static, so the month ID is shared by all sessions between RowEditing and RowUpdating.
+        /// Per page instance; the month ID is carried in ViewState between RowEditing and RowUpdating.
         /// </summary>
-        private static int intMonth;
-        private static string strMonthName;
+        private int intMonth;
+        private string strMonthName;
         private FunWebMessage fp = new FunWebMessage();
 
         #region 数据源绑定
@@ -75,6 +75,7 @@ namespace Estate.BasicSetup
             // The grid is rebound first so the edited row has its txtMonth TextBox to read from.
             BindGridView();
             intMonth = Convert.ToInt32(((System.Web.UI.WebControls.TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtMonth")).Text);
+            ViewState["EditMonth"] = intMonth;
         }
         //取消编辑状态
         protected void gvDataList_RowCancelingEdit(object sender, System.Web.UI.WebControls.GridViewCancelEditEventArgs e)
@@ -88,6 +89,7 @@ namespace Estate.BasicSetup
             strMonthName = ((System.Web.UI.WebControls.TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName")).Text;
             // The month ID comes from the value caught at edit time, not from the row being
             // updated.
+            intMonth = Convert.ToInt32(ViewState["EditMonth"]);
             int intRes = costMonthAd.UpdateData(strMonthName, intMonth);
             if (intRes > 0)
             {
