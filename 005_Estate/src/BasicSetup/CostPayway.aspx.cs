@@ -33,7 +33,7 @@ namespace Estate.BasicSetup
             gvDataList.DataSource = dv;
             gvDataList.DataBind();
         }
-        private static string strPayway;
+        private string strPayway;
         private string strNewPayway;
         protected void gvDataList_RowDataBound(object sender, System.Web.UI.WebControls.GridViewRowEventArgs e)
         {
@@ -59,6 +59,7 @@ namespace Estate.BasicSetup
             BindGridView();
             TextBox txtEditName = (TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtAddName");
             strPayway = txtEditName.Text;
+            this.ViewState["EditPayway"] = strPayway;
         }
         protected void gvDataList_RowCancelingEdit(object sender, System.Web.UI.WebControls.GridViewCancelEditEventArgs e)
         {
@@ -70,6 +71,7 @@ namespace Estate.BasicSetup
             TextBox txtAddName = (TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName");
             strNewPayway = txtAddName.Text;
             int IntUpdate;
+            strPayway = (string)this.ViewState["EditPayway"];
             IntUpdate = costPaywayAd.UpdateData(strNewPayway, strPayway);
             if (IntUpdate > 0)
             {
