@@ -61,7 +61,7 @@ namespace Estate.BasicSetup
         {
             gvDataList.EditIndex = e.NewEditIndex;
             BindGridView();
-            intQuarter = Convert.ToInt32(((TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtQuarter")).Text);
+            this.ViewState["EditQuarter"] = Convert.ToInt32(((TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtQuarter")).Text);
         }
         protected void gvDataList_RowCancelingEdit(object sender, GridViewCancelEditEventArgs e)
         {
@@ -70,8 +70,8 @@ namespace Estate.BasicSetup
         }
         protected void gvDataList_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
-            strQuarterName = ((TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName")).Text;
-            int intResult = costQuarterAd.UpdateData(strQuarterName, intQuarter);
+            string quarterName = ((TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName")).Text;
+            int intResult = costQuarterAd.UpdateData(quarterName, (int)this.ViewState["EditQuarter"]);
             if (intResult > 0)
             {
                 gvDataList.EditIndex = -1;
@@ -110,8 +110,8 @@ namespace Estate.BasicSetup
             BindGridView();  //重新绑定
         }
 
-        static int intQuarter;
-        static string strQuarterName;
+        int intQuarter;
+        string strQuarterName;
 
         protected void LinkSubmit_Click(object sender, EventArgs e)
         {
