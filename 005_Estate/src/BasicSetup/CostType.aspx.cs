@@ -19,8 +19,8 @@ namespace Estate.BasicSetup
         CostTypeInfo typeAd = new CostTypeInfo();       //收费类型实例化
         FunWebMessage fp = new FunWebMessage();
 
-        static int intCostType;
-        static string strCostTypeName;
+        int intCostType;
+        string strCostTypeName;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -75,6 +75,7 @@ namespace Estate.BasicSetup
             BindGridView();
 
             intCostType = System.Convert.ToInt32(((TextBox)gvDataList.Rows[e.NewEditIndex].FindControl("txtCostType")).Text);
+            ViewState["EditCostType"] = intCostType;
         }
 
         protected void gvDataList_RowCancelingEdit(object sender, GridViewCancelEditEventArgs e)
@@ -86,7 +87,7 @@ namespace Estate.BasicSetup
         protected void gvDataList_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             strCostTypeName = ((TextBox)gvDataList.Rows[e.RowIndex].FindControl("txtAddName")).Text;
-            int num = typeAd.UpdateData(strCostTypeName, intCostType);
+            int num = typeAd.UpdateData(strCostTypeName, (int)ViewState["EditCostType"]);
             if (num > 0)
             {
                 gvDataList.EditIndex = -1;
