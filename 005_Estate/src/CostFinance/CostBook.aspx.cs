@@ -31,7 +31,7 @@ namespace Estate.CostFinance
 
         //Web全局变量
         static string strCurID;
-        static int radioValue;
+        int radioValue;
         string strArea;
         string strHousing;
         string strHomeNum;
@@ -54,6 +54,10 @@ namespace Estate.CostFinance
 
                 CleanText();
                 BindDataList();
+            }
+            else
+            {
+                radioValue = bookSelectItem.SelectedIndex;
             }
 
         }
