@@ -37,13 +37,13 @@ namespace Estate.CostFinance
             }
         }
         /// <summary>
-        /// Area, housing (with "号" appended) and home number form one house search string, so every
+        /// Area, housing (with "号" appended when given) and home number form one house search string, so every
         /// part is always sent even when its box is empty.
         /// </summary>
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(String.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             string strHouse = strArea + strHousing + strHomeNum;
             return strHouse;
