@@ -20,10 +20,10 @@ namespace Estate.CostFinance
         FunDateTime fd = new FunDateTime();
         FunString fs = new FunString();
 
-        private static int rdoValue;
-        private static string strArea;//小区
-        private static string strStartDate;//起始日期
-        private static string strEndDate;//结束日期
+        private int rdoValue;
+        private string strArea;//小区
+        private string strStartDate;//起始日期
+        private string strEndDate;//结束日期
 
         protected void Page_Load(object sender, EventArgs e)
         {
