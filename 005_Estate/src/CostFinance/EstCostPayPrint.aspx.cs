@@ -15,7 +15,7 @@ namespace Estate.CostFinance
            new DBEstate.DsEstateTableAdapters.CostPayListTableAdapter();
         private DBEstate.DsEstateTableAdapters.CostPaySubListTableAdapter subAd =
            new DBEstate.DsEstateTableAdapters.CostPaySubListTableAdapter();
-        private static int intCurID;
+        private int intCurID;
         private WebClass.FunSession wp = new WebClass.FunSession();
         protected void Page_Load(object sender, EventArgs e)
         {
