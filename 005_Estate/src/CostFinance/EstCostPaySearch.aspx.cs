@@ -32,10 +32,10 @@ namespace Estate.CostFinance
         /// </summary>
         private static string strCurID; //保存当前记录ID
         /// <summary>
-        /// Static and shared across all users: one user's status choice changes the filter for
-        /// everyone's next query. 0 selects unposted, 1 posted, anything else no status filter.
+        /// Kept per page in ViewState, so each user's status choice applies only to their own
+        /// queries. 0 selects unposted, 1 posted, anything else no status filter.
         /// </summary>
-        private static int rdoValue; //选择已经登帐或未登帐记录的单选控件
+        private int rdoValue; //选择已经登帐或未登帐记录的单选控件
 
         private string strArea;
         private string strHousing;
@@ -52,10 +52,15 @@ namespace Estate.CostFinance
                 // gvDataList_Sorting splits on that space and reads both parts.
                 this.ViewState["SortExpression"] = "单据号 ASC"; //初始化排序字符串
 
-                // Resets the shared status to unposted on every first load, for all users.
+                // Resets this page's status to unposted on first load.
                 rdoValue = 0;
+                this.ViewState["rdoValue"] = rdoValue;
                 CleanText();
                 BindDataList();
+            }
+            else
+            {
+                rdoValue = (int)this.ViewState["rdoValue"];
             }
         }
 
@@ -306,6 +311,7 @@ namespace Estate.CostFinance
         {
             // Clearing afterwards drops every other criterion whenever the status changes.
             rdoValue = rdoStatusList.SelectedIndex;
+            this.ViewState["rdoValue"] = rdoValue;
             CleanText();
             BindDataList();
         }
