@@ -37,7 +37,7 @@ namespace Estate.CostFinance
         WebClass.FunSession wp = new WebClass.FunSession();
 
 
-        private static int intCurID;
+        private int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
