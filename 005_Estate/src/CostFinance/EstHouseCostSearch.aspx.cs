@@ -229,8 +229,14 @@ namespace Estate.CostFinance
             {
                 // As with the delete, the new price goes to every row matching the filters.
                 SetQurParam();
-                // The text is passed through NzDecimal before the update; a zero row count shows
-                // the amount-format message.
+                // Text that is not a number, like a zero row count, shows the amount-format
+                // message.
+                decimal decParsed;
+                if (!decimal.TryParse(txtNewPrice.Text, out decParsed))
+                {
+                    fp.WebMsgBox(this.Page, "信息更新失败，请确认输入的金额格式是否正确！");
+                    return;
+                }
                 decimal newMoney = fi.NzDecimal(txtNewPrice.Text);
                 int intNum = costAd.EditHouseCost(qm, newMoney);
                 if (intNum > 0)
