@@ -24,7 +24,7 @@ namespace Estate.CostFinance
         private FunQurRange fq = new FunQurRange();
         private FunSession wp = new FunSession();
         private FunDateTime fd = new FunDateTime();
-        private static int intCurID;
+        private int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -140,6 +140,11 @@ namespace Estate.CostFinance
         /// </summary>
         private void AddData()
         {
+            if (string.IsNullOrEmpty(cboCostItem.SelectedValue))
+            {
+                fp.WebMsgBox(this.Page, "请选择费用项目！   ");
+                return;
+            }
             SetParam();
             em.intPsubID = payAd.GetAutoID();
             int intResult = payAd.InsertData(em);
@@ -157,6 +162,11 @@ namespace Estate.CostFinance
         /// </summary>
         private void EditData()
         {
+            if (string.IsNullOrEmpty(cboCostItem.SelectedValue))
+            {
+                fp.WebMsgBox(this.Page, "请选择费用项目！   ");
+                return;
+            }
             SetParam();
             em.intPsubID = fi.NzInt(txtPsubID.Text);
             int intResult = payAd.UpdateData(em);
@@ -231,7 +241,8 @@ namespace Estate.CostFinance
                 }
                 DBEstate.EstHouseInfo house = new EstHouseInfo();
                 DataTable dt = house.SelectData(strHouse);
-                txtSqace.Text = fi.NzSingle(dt.Rows[0]["Sqace"].ToString()).ToString("N");
+                if (dt.Rows.Count > 0)
+                    txtSqace.Text = fi.NzSingle(dt.Rows[0]["Sqace"].ToString()).ToString("N");
             }
         }
         protected void cboCostItem_SelectedIndexChanged(object sender, EventArgs e)
