@@ -15,7 +15,7 @@ namespace Estate.CostFinance
     {
         //费用单域
         private static string strCurID;
-        private static int rdoValue;
+        private int rdoValue;
         private EstPayableInfo payAd = new EstPayableInfo();
         private EstPayableQueryModel qm = new EstPayableQueryModel();
         //调用域
@@ -38,6 +38,10 @@ namespace Estate.CostFinance
                 rdoValue = 0;
                 CleanText();
                 BindDataList();
+            }
+            else
+            {
+                rdoValue = this.ViewState["RdoValue"] == null ? 0 : (int)this.ViewState["RdoValue"];
             }
         }
         private void CleanText()
@@ -117,6 +121,7 @@ namespace Estate.CostFinance
         protected void rdoStatusList_SelectedIndexChanged(object sender, EventArgs e)
         {
             rdoValue = rdoStatusList.SelectedIndex;
+            this.ViewState["RdoValue"] = rdoValue;
             CleanText();
             BindDataList();
         }
