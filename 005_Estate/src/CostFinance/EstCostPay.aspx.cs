@@ -206,6 +206,9 @@ namespace Estate.CostFinance
             DataTable myDT = subAd.SelectListByPayID(intCurID);
             if (myDT.Rows.Count == 0)
             {
+                gvDataList.DataSource = myDT;
+                gvDataList.DataBind();
+                txtCurMoney.Text = decimal.Zero.ToString("N");
                 return;
             }
             gvDataList.DataSource = myDT;
@@ -417,6 +420,11 @@ namespace Estate.CostFinance
         /// <param name="e"></param>
         protected void cmdDel_Click(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                FunWebMessage.RedirAdminLogin();
+                return;
+            }
             if (string.IsNullOrEmpty(txtPayID.Text))
             {
                 return;
@@ -431,6 +439,11 @@ namespace Estate.CostFinance
         /// <param name="e"></param>
         protected void cmdFinish_Click(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                FunWebMessage.RedirAdminLogin();
+                return;
+            }
             EstCostFinish();
         }
 
@@ -441,6 +454,11 @@ namespace Estate.CostFinance
         /// <param name="e"></param>
         protected void cmdReturn_Click(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                FunWebMessage.RedirAdminLogin();
+                return;
+            }
             EstCostReturn();
         }
 
