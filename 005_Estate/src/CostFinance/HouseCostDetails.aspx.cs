@@ -14,16 +14,16 @@ namespace Estate.CostFinance
         private PubClass.FunIsNull fi = new PubClass.FunIsNull();
         private DBEstate.EstHouseInfo houseAd = new DBEstate.EstHouseInfo();
         private DBEstate.EstPayableInfo payAd = new DBEstate.EstPayableInfo();
-        private static decimal decCurAble;
-        private static decimal decCurYawn;
-        private static decimal decSumAble;
-        private static decimal decSumYawn;
-        private static decimal decUpAble;
-        private static decimal decUpYawn;
-        private static string strCurID;
-        private static string strCusName;
-        private static string strEndDate;
-        private static string strStartDate;
+        private decimal decCurAble;
+        private decimal decCurYawn;
+        private decimal decSumAble;
+        private decimal decSumYawn;
+        private decimal decUpAble;
+        private decimal decUpYawn;
+        private string strCurID;
+        private string strCusName;
+        private string strEndDate;
+        private string strStartDate;
 
         protected HtmlHead Head1;
         protected HtmlForm form1;
@@ -92,6 +92,10 @@ namespace Estate.CostFinance
         {
             decSumAble = decUpAble + decCurAble;
             decSumYawn = decUpYawn + decCurYawn;
+            this.ViewState["strCurID"] = strCurID;
+            this.ViewState["strCusName"] = strCusName;
+            this.ViewState["decSumAble"] = decSumAble;
+            this.ViewState["decSumYawn"] = decSumYawn;
             this.txtUpAble.Text = decUpAble.ToString("N") + "元";
             this.txtUpYawn.Text = decUpYawn.ToString("N") + "元";
             this.txtCurAble.Text = decCurAble.ToString("N") + "元";
@@ -122,6 +126,13 @@ namespace Estate.CostFinance
                 this.BindDataListUp();
                 this.BindDataListCur();
                 this.LoadSumTextData();
+            }
+            else
+            {
+                strCurID = (string) this.ViewState["strCurID"];
+                strCusName = (string) this.ViewState["strCusName"];
+                decSumAble = Convert.ToDecimal(this.ViewState["decSumAble"]);
+                decSumYawn = Convert.ToDecimal(this.ViewState["decSumYawn"]);
             }
         }
     }
