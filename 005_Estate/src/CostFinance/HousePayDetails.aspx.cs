@@ -13,13 +13,13 @@ namespace Estate.CostFinance
         PubClass.FunDateTime fd = new PubClass.FunDateTime();
         PubClass.FunIsNull fi = new PubClass.FunIsNull();
         PubClass.FunConnText ft = new PubClass.FunConnText();
-        private static string strCurID;
-        private static string strCusName;
-        private static string strStartDate;
-        private static string strEndDate;
-        private static decimal decSumPay;
-        private static decimal decUpPay;
-        private static decimal decCurPay;
+        private string strCurID { get { return (string)ViewState["strCurID"]; } set { ViewState["strCurID"] = value; } }
+        private string strCusName { get { return (string)ViewState["strCusName"]; } set { ViewState["strCusName"] = value; } }
+        private string strStartDate { get { return (string)ViewState["strStartDate"]; } set { ViewState["strStartDate"] = value; } }
+        private string strEndDate { get { return (string)ViewState["strEndDate"]; } set { ViewState["strEndDate"] = value; } }
+        private decimal decSumPay { get { return ViewState["decSumPay"] == null ? 0m : (decimal)ViewState["decSumPay"]; } set { ViewState["decSumPay"] = value; } }
+        private decimal decUpPay { get { return ViewState["decUpPay"] == null ? 0m : (decimal)ViewState["decUpPay"]; } set { ViewState["decUpPay"] = value; } }
+        private decimal decCurPay { get { return ViewState["decCurPay"] == null ? 0m : (decimal)ViewState["decCurPay"]; } set { ViewState["decCurPay"] = value; } }
 
         protected void Page_Load(object sender, EventArgs e)
         {
