@@ -18,7 +18,11 @@ namespace Estate.CostFinance
         PubClass.FunConnText     ft = new PubClass.FunConnText();
         PubClass.FunDateTime     fd = new PubClass.FunDateTime();
         
-        private static int rdoValue;
+        private int rdoValue
+        {
+            get { return ViewState["rdoValue"] == null ? 0 : (int)ViewState["rdoValue"]; }
+            set { ViewState["rdoValue"] = value; }
+        }
 
         private string strArea;
         private string strHousing;
