@@ -83,7 +83,7 @@ namespace Estate.CostQuery
         {
             if (!base.IsPostBack)
             {
-                if (string.IsNullOrEmpty(base.Request.QueryString["StrUrl"]))
+                if (string.IsNullOrEmpty(base.Request.QueryString["StrUrl"]) || !IsLocalUrl(base.Request.QueryString["StrUrl"]))
                 {
                     this.lblMessage.Text = "下面是您所导出的报表，您可以下载浏览或删除它";
                     this.HyperDownReport.Visible = false;
@@ -98,6 +98,17 @@ namespace Estate.CostQuery
             }
         }
 
+        private static bool IsLocalUrl(string strUrl)
+        {
+            return strUrl.IndexOf(':') < 0 && !strUrl.StartsWith("//") && !strUrl.StartsWith("\\") && !strUrl.StartsWith("/\\");
+        }
+
+        private static bool IsBlockedExtension(string strExt)
+        {
+            string[] blocked = new string[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".config", ".cshtml", ".vbhtml", ".svc", ".master", ".soap", ".rem", ".cer", ".asa", ".shtml", ".shtm", ".stm", ".php" };
+            return Array.IndexOf(blocked, (strExt ?? "").ToLowerInvariant()) >= 0;
+        }
+
         protected string SaveUploadByFileName()
         {
             string xlsPath = base.Server.MapPath("~/UploadFiles/");
@@ -108,9 +119,14 @@ namespace Estate.CostQuery
                 fileFullName = this.FileUploadTools.PostedFile.FileName;
                 fileName = Path.GetFileName(fileFullName.Substring(fileFullName.LastIndexOf(@"\") + 1));
                 string filePath = Path.GetFullPath(Path.Combine(xlsPath, fileName));
-                if (string.IsNullOrEmpty(fileName) || !string.Equals(Path.GetDirectoryName(filePath), Path.GetFullPath(xlsPath).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase))
+                if (string.IsNullOrEmpty(fileName) || !string.Equals(Path.GetDirectoryName(filePath), Path.GetFullPath(xlsPath).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase) || IsBlockedExtension(Path.GetExtension(filePath)))
                 {
                     return string.Empty;
+                }
+                if (File.Exists(filePath))
+                {
+                    fileName = Path.GetFileNameWithoutExtension(filePath) + "_" + Guid.NewGuid().ToString("N") + Path.GetExtension(filePath);
+                    filePath = Path.Combine(Path.GetDirectoryName(filePath), fileName);
                 }
                 this.FileUploadTools.SaveAs(filePath);
                 return "~/UploadFiles/" + fileName;
