@@ -13,7 +13,8 @@ namespace Estate.CostQuery
     public partial class EstSumMonth : System.Web.UI.Page
     {
 
-        private static string strCurID;     //存放月报楼号
+        private string strCurID;     //存放月报楼号
+        private static readonly object repLock = new object();
 
         //类的实体
         private DBEstateModel.EstSumBookQueryModel qm = new DBEstateModel.EstSumBookQueryModel();
@@ -221,11 +222,15 @@ namespace Estate.CostQuery
         protected void OutputExcel()
         {
             SetQurParam();
-            DBEstate.EstSumMonthInfo.repDt = sumAd.SelectDate(qm);
             string strTitle = "按月报科目生成的各楼号收费汇总表";
             string strFileName = "月报汇总_";
             string strConn = CreateConnTitle();
-            string strFile = sumAd.ExcelReport(strTitle, strFileName, strConn);
+            string strFile;
+            lock (repLock)
+            {
+                DBEstate.EstSumMonthInfo.repDt = sumAd.SelectDate(qm);
+                strFile = sumAd.ExcelReport(strTitle, strFileName, strConn);
+            }
 
             Response.Redirect("DownReport.aspx?StrUrl=" + strFile);
 
