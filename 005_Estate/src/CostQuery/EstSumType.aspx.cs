@@ -17,6 +17,7 @@ namespace Estate.CostQuery
         /// </summary>
         private EstSumBookQueryModel qm = new EstSumBookQueryModel();
         private EstSumTypeInfo sumAd = new EstSumTypeInfo();
+        private static readonly object repDtLock = new object();
         /// <summary>
         /// Static, so it is shared across all users; it is read only just before the redirect.
         /// </summary>
@@ -251,13 +252,17 @@ namespace Estate.CostQuery
         protected void OutputExcel()
         {
             SetQurParam();
-            // The export reads the static repDt, so the table is set right before ExcelReport
-            // runs.
-            EstSumTypeInfo.repDt = sumAd.SelectDate(qm);
             string strReportName = "按总账科目生成的各楼号收费汇总表";
             string strExcelName = "总账汇总_";
             string strfont = CreateConnTitle();
-            string strUrl = sumAd.ExcelReport(strReportName, strExcelName, strfont);
+            string strUrl;
+            lock (repDtLock)
+            {
+                // The export reads the static repDt, so the table is set right before ExcelReport
+                // runs.
+                EstSumTypeInfo.repDt = sumAd.SelectDate(qm);
+                strUrl = sumAd.ExcelReport(strReportName, strExcelName, strfont);
+            }
             Response.Redirect("DownReport.aspx?StrUrl=" + strUrl);
         }
         //导出Excel表报头内容
