@@ -24,6 +24,7 @@ namespace Estate.CostQuery
         FunQurRange fq = new FunQurRange();
         FunConnText ft = new FunConnText();
         FunDateTime fd = new FunDateTime();
+        private static readonly object repLock = new object();
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -245,14 +246,18 @@ namespace Estate.CostQuery
         protected void OutputExcel()
         {
             SetQurParam();
-            EstSumDetailsInfo.repDt = sumAd.SelectDate(qm);
-            //Excel的标题、报表名称与连接文本
-            string reportTitle = "按明细科目生成的各楼号收费汇总表";
-            string fileName = "明细汇总_" ;
-            string connTitle = CreateConnTitle();
+            string strUrl;
+            lock (repLock)
+            {
+                EstSumDetailsInfo.repDt = sumAd.SelectDate(qm);
+                //Excel的标题、报表名称与连接文本
+                string reportTitle = "按明细科目生成的各楼号收费汇总表";
+                string fileName = "明细汇总_" ;
+                string connTitle = CreateConnTitle();
 
-            //导出Excel
-            string strUrl = sumAd.ExcelReport(reportTitle, fileName, connTitle);
+                //导出Excel
+                strUrl = sumAd.ExcelReport(reportTitle, fileName, connTitle);
+            }
             Response.Redirect("DownReport.aspx?StrUrl=" + strUrl);
         }
 
