@@ -19,7 +19,11 @@ namespace Estate.CusService
         private WebClass.FunString fs = new WebClass.FunString();
         private PubClass.FunQurRange fq = new PubClass.FunQurRange();
         private PubClass.FunConnText ft = new PubClass.FunConnText();
-        private static string strCurID;
+        private string strCurID
+        {
+            get { return (string)ViewState["strCurID"]; }
+            set { ViewState["strCurID"] = value; }
+        }
 
         //1_3_查询变量集
         private string strArea;
