@@ -18,7 +18,7 @@ namespace Estate.CusService
         FunSession wp = new FunSession();
 
 
-        private static int intCurID; //存放催款通知ID
+        private int intCurID; //存放催款通知ID
 
         protected void Page_Load(object sender, EventArgs e)
         {
