@@ -21,7 +21,11 @@ namespace Estate.CusService
         PubClass.FunConnText     ft = new PubClass.FunConnText();
         
         private static string strCurID;
-        private static int rdoValue;
+        private int rdoValue
+        {
+            get { return ViewState["rdoValue"] == null ? 0 : (int)ViewState["rdoValue"]; }
+            set { ViewState["rdoValue"] = value; }
+        }
 
         private string strArea;
         private string strHousing;
