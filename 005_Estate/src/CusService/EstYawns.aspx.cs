@@ -17,7 +17,7 @@ namespace Estate.CusService
         PubClass.FunIsNull fi = new PubClass.FunIsNull();
         PubClass.FunDateTime fdt = new PubClass.FunDateTime();
         FunSession wp = new FunSession();
-        private static int intCurID; //存放当前催款通知ID
+        private int intCurID; //存放当前催款通知ID
 
         protected void Page_Load(object sender, EventArgs e)
         {
