@@ -36,7 +36,7 @@ namespace Estate.Master
         WebClass.FunWebMessage fp = new WebClass.FunWebMessage();
         WebClass.FunSession wp = new WebClass.FunSession();
         PubClass.FunIsNull fi = new PubClass.FunIsNull();
-        public static int intCurID;
+        public int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -213,6 +213,11 @@ namespace Estate.Master
         }
         private void DelData()
         {
+            if (Session["UserName"] == null)
+            {
+                WebClass.FunWebMessage.RedirAdminLogin();
+                return;
+            }
             em.intAffID = Convert.ToInt32(txtAffID.Value.Trim());
             int x = affairsAd.DetleteData(em);
             if (x > 0)
