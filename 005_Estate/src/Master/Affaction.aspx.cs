@@ -20,7 +20,7 @@ namespace Estate.Master
         private FunString fs = new FunString();
         private FunWebMessage fp = new FunWebMessage();
         private FunSession wp = new FunSession();
-        public static int intCurID;
+        public int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -33,6 +33,7 @@ namespace Estate.Master
                 if (!string.IsNullOrEmpty(Request.QueryString["IntAffID"]))
                 {
                     intCurID = Convert.ToInt32(Request.QueryString["IntAffID"]);
+                    ViewState["IntCurID"] = intCurID;
                     LoadTextData();
                     BindSubDataList();
                 }
@@ -88,6 +89,7 @@ namespace Estate.Master
 
         protected void cmdSubmit_Click(object sender, EventArgs e)
         {
+            intCurID = Convert.ToInt32(ViewState["IntCurID"]);
             affactionAd.UpdateDataStatus(intCurID);
             Response.Redirect("AffactionSearch.aspx");
         }
