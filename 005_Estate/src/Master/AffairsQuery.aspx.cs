@@ -13,13 +13,14 @@ namespace Estate.Master
     {
         private DBMaster.AffairsQueryInfo queryAd = new DBMaster.AffairsQueryInfo();
         private WebClass.FunSession wp = new WebClass.FunSession();
-        private static int intStatus;
-        private static int radioValue;
-        private static string strCurID;
-        private static string strSurName;
+        private int intStatus;
+        private int radioValue;
+        private string strCurID;
+        private string strSurName;
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            strSurName = wp.strSurName;
             if (!IsPostBack)
             {
                 if (Session["UserName"] == null)
@@ -28,7 +29,6 @@ namespace Estate.Master
                 }
                 DBMaster.AffairsAddInfo infoAd = new DBMaster.AffairsAddInfo();
                 infoAd.ExecAffairsToLose();
-                strSurName = wp.strSurName;
 
                 radioValue = 0;
                 rdlStatus.SelectedIndex = 0;
