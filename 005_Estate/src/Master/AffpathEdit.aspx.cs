@@ -18,8 +18,8 @@ namespace Estate.Master
         DBMaster.AffpathsubInfo pathsubAd = new DBMaster.AffpathsubInfo();
         DBMasterModel.AffpathSubEditModel ems = new DBMasterModel.AffpathSubEditModel();
         //1_3_当前流程ID
-        private static int intPathID;
-        private static int intPathSubID;
+        private int intPathID;
+        private int intPathSubID;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -287,6 +287,7 @@ namespace Estate.Master
         protected void gvDataList_SelectedIndexChanged(object sender, EventArgs e)
         {
             intPathSubID = Convert.ToInt32(gvDataList.SelectedValue.ToString());
+            ViewState["PathSubID"] = intPathSubID;
             LoadSubTextData();
         }
 
@@ -318,7 +319,7 @@ namespace Estate.Master
 
         private void SetSubTableParam()
         {
-            ems.intPathID = intPathID;
+            ems.intPathID = string.IsNullOrEmpty(txtPathID.Value) ? 0 : Convert.ToInt32(txtPathID.Value);
             if (string.IsNullOrEmpty(txtPvOrder.Text))
             {
                 ems.intPvOrder = 0;
@@ -361,7 +362,7 @@ namespace Estate.Master
         #region 流程更新
         private void SubEditData()
         {
-            ems.intPathSubID = intPathSubID;
+            ems.intPathSubID = Convert.ToInt32(ViewState["PathSubID"]);
             int intMaster = pathsubAd.UpdateData(ems);
 
             //检查是否成功
@@ -437,7 +438,7 @@ namespace Estate.Master
         //新建
         protected void cmdNew_Click(object sender, EventArgs e)
         {
-            ems.intPathID = Convert.ToInt32(txtPathID.Value);
+            ems.intPathID = string.IsNullOrEmpty(txtPathID.Value) ? 0 : Convert.ToInt32(txtPathID.Value);
             ClaneSubData();
             txtPvOrder.Focus();
         }
@@ -450,7 +451,7 @@ namespace Estate.Master
             }
             else
             {
-                ems.intPathSubID = intPathSubID;
+                ems.intPathSubID = Convert.ToInt32(ViewState["PathSubID"]);
                 SubDelData();
                 txtPvOrder.Focus();
             }
