@@ -28,9 +28,9 @@ namespace Estate.Master
 
 
         //Web全局变量
-        public static int intCurID;                  //外键总批ID
-        static int intCurSubID;                   //关键字批复ID
-        static string strSelectPvName;      //来源于批复信息
+        public int intCurID;                  //外键总批ID
+        int intCurSubID;                   //关键字批复ID
+        string strSelectPvName;      //来源于批复信息
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -51,6 +51,7 @@ namespace Estate.Master
 
                     BindEditData();
                     intCurID = affsubAd.GetAffIdByAffsubID(intCurSubID);
+                    ViewState["AffID"] = intCurID;
                     LoadTextData();
                     BindSubDataList();  //绑定子表数据
                     SetButtonVisible(2); //参数传递判断显示按钮
@@ -60,6 +61,10 @@ namespace Estate.Master
                     ClaneText();
                     SetButtonVisible(1); //参数判断按钮，1表示总批界面
                 }
+            }
+            else if (ViewState["AffID"] != null)
+            {
+                intCurID = (int)ViewState["AffID"];
             }
         }
 
