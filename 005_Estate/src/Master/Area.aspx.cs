@@ -34,7 +34,7 @@ namespace Estate.Master
                     strCurID = Request.QueryString["StrArea"].ToString();
 
                     SetPanelVisible(1);
-                    SetButtonVisible(1);
+                    SetButtonVisible(2);
 
                     LoadTextBoxData();
 
