@@ -15,7 +15,7 @@ namespace Estate.Master
     {
         DBMaster.DsMasterTableAdapters.EmpDepartmentTableAdapter departmentAd = new DBMaster.DsMasterTableAdapters.EmpDepartmentTableAdapter();
 
-        static string strDepart;
+        string strDepart;
         string strNewDepart;
 
         protected void Page_Load(object sender, EventArgs e)
@@ -64,6 +64,7 @@ namespace Estate.Master
             BindGridView();
 
             strDepart = ((TextBox)gvDepartment.Rows[e.NewEditIndex].FindControl("txtDepartment")).Text;
+            this.ViewState["OldDepart"] = strDepart;
         }
 
         protected void gvDepartment_RowCancelingEdit(object sender, GridViewCancelEditEventArgs e)
@@ -75,6 +76,7 @@ namespace Estate.Master
         protected void gvDepartment_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             strNewDepart = ((TextBox)gvDepartment.Rows[e.RowIndex].FindControl("txtDepartment")).Text;
+            strDepart = (string)this.ViewState["OldDepart"];
 
             int intLine = departmentAd.Update(strNewDepart, strDepart);
 
