@@ -35,7 +35,11 @@ namespace Estate.Master
                 {
                     lblMessage.Text = "报表导出成功，请点击这里：";
                     HyperDownReport.Visible = true;
-                    HyperDownReport.NavigateUrl = Request.QueryString["StrUrl"];
+                    string strUrl = Request.QueryString["StrUrl"];
+                    if (strUrl.IndexOf(':') < 0 && !strUrl.StartsWith("//") && !strUrl.StartsWith("\\") && !strUrl.StartsWith("/\\"))
+                    {
+                        HyperDownReport.NavigateUrl = strUrl;
+                    }
                 }
                 BindDataList();
             }
@@ -106,7 +110,16 @@ namespace Estate.Master
             if (FileUploadTools.HasFile)
             {
                 sourcePath = this.FileUploadTools.PostedFile.FileName;
-                fileName = sourcePath.Substring(sourcePath.LastIndexOf("\\") + 1);
+                fileName = Path.GetFileName(sourcePath.Substring(sourcePath.LastIndexOf("\\") + 1)).TrimEnd('.', ' ');
+                string[] blockedExt = { ".aspx", ".asp", ".asa", ".asax", ".ascx", ".ashx", ".asmx", ".axd", ".config", ".cshtml", ".vbhtml", ".master", ".svc", ".soap", ".rem", ".shtml", ".shtm", ".stm", ".cer", ".cdx" };
+                if (fileName.Trim('.', ' ').Length == 0 || blockedExt.Contains(Path.GetExtension(fileName).ToLowerInvariant()))
+                {
+                    return string.Empty;
+                }
+                if (File.Exists(PhotoPath + fileName))
+                {
+                    fileName = Path.GetFileNameWithoutExtension(fileName) + "_" + Guid.NewGuid().ToString("N") + Path.GetExtension(fileName);
+                }
                 FileUploadTools.SaveAs(PhotoPath + fileName);
                 return "~/UploadFiles/" + fileName;
             }
