@@ -275,6 +275,11 @@ namespace Estate.Master
                 fileFullName = this.FileUploadImage.PostedFile.FileName;
                 fileName = Path.GetFileName(fileFullName.Substring(fileFullName.LastIndexOf(@"\") + 1));
                 string filePath = Path.GetFullPath(Path.Combine(xlsPath, fileName));
+                string fileExt = Path.GetExtension(fileName).ToLowerInvariant();
+                if (Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, fileExt) < 0)
+                {
+                    return this.txtPicture.Value;
+                }
                 if (string.IsNullOrEmpty(fileName) || !string.Equals(Path.GetDirectoryName(filePath), Path.GetFullPath(xlsPath).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase))
                 {
                     return this.txtPicture.Value;
