@@ -20,7 +20,7 @@ namespace Estate.Master
         FunString fs = new FunString();
         WebClass.FunWebMessage fp = new FunWebMessage();
         FunSession wp = new FunSession();
-        static int intCurID;
+        int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -56,6 +56,12 @@ namespace Estate.Master
             {
                 sourcePath = this.FileUploadImage.PostedFile.FileName;
                 fileName = sourcePath.Substring(sourcePath.LastIndexOf("\\") + 1);
+                string ext = fileName.LastIndexOf('.') >= 0 ? fileName.Substring(fileName.LastIndexOf('.')).ToLowerInvariant() : "";
+                if (Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, ext) < 0)
+                {
+                    return txtPicture.Value;
+                }
+                fileName = Guid.NewGuid().ToString("N") + ext;
                 FileUploadImage.SaveAs(PhotoPath + fileName);
                 return "~/Picture/Employee/" + fileName;
             }
@@ -92,7 +98,7 @@ namespace Estate.Master
 
         private void SetParam()
         {
-            em.intEmpID = Convert.ToInt32(txtEmpID.Value);
+            em.intEmpID = new MasterPubQueries().GetEmpIDByUserName(wp.strUserName);
             em.strEmpName = txtEmpName.Text;
             em.strSex = ddlSex.Text;
             em.strDepartment = ddlDepartment.Text;
@@ -112,7 +118,7 @@ namespace Estate.Master
             int intLine = empAd.UpdateData(em);
             if (intLine > 0)
             {
-                intCurID=Convert.ToInt32(txtEmpID.Value);
+                intCurID = em.intEmpID;
                 LoadEmployeeData(intCurID);
             }
             else
