@@ -16,19 +16,19 @@ namespace Estate.Master
         private WebClass.FunString fs = new WebClass.FunString();
         private WebClass.FunWebMessage fp = new WebClass.FunWebMessage();
         private PubClass.FunFileName fn = new PubClass.FunFileName();
-        private static string strpath;
+        private string strpath;
         private string strExamine;
         private string strSurname;
         private string strDepment;
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                WebClass.FunWebMessage.RedirAdminLogin();  
+            }
+
             if (!IsPostBack)
             {
-                if (Session["UserName"] == null)
-                {
-                    WebClass.FunWebMessage.RedirAdminLogin();  
-                }
-
                 BindEmployee();
                 BingGvFile();
                 PanelList.Visible = false;
@@ -74,6 +74,11 @@ namespace Estate.Master
             {
                 fileName = fuOafile.PostedFile.FileName;
                 fileName1 = Path.GetFileName(fileName);
+                if (IsBlockedType(fileName1))
+                {
+                    throw new ArgumentException("Invalid file type.");
+                }
+                fileName1 = Guid.NewGuid().ToString("N") + "_" + fileName1;
                 fuOafile.SaveAs(GetUploadPath(filePath, fileName1));
 
             }
@@ -95,6 +100,14 @@ namespace Estate.Master
 
             }
             return "~/UploadFiles/" + fileName1;
+        }
+
+        private static readonly string[] blockedExtensions = { ".aspx", ".asp", ".asa", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".config", ".cshtml", ".vbhtml", ".svc", ".master", ".cer", ".cdx", ".rem", ".soap", ".xamlx", ".shtm", ".shtml", ".stm", ".idc", ".htr", ".php" };
+
+        private static bool IsBlockedType(string name)
+        {
+            string ext = Path.GetExtension(name.TrimEnd('.', ' ')).ToLowerInvariant();
+            return blockedExtensions.Contains(ext);
         }
 
         private static string GetUploadPath(string folder, string name)
