@@ -17,7 +17,7 @@ namespace Estate.Master
     public partial class HouseEdit : System.Web.UI.Page
     {
         static string strCurID;
-        static int radioValue;
+        int radioValue;
 
         DBEstate.EstHouseInfo houseAd = new EstHouseInfo();
         DBEstateModel.EstHouseEditModel em = new EstHouseEditModel();
@@ -258,6 +258,7 @@ namespace Estate.Master
 
         private void CreatHouseNo()
         {
+            radioValue = RadioButtonList1.SelectedIndex;
             if (radioValue==0)
             {
                 em.strHousing = cboHousing.Text;
@@ -363,6 +364,10 @@ namespace Estate.Master
         }
         protected void txtDoor_TextChanged(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(txtTier.Text))
+            {
+                return;
+            }
             CreatHouseNo();
         }
 
