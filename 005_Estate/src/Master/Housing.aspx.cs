@@ -158,7 +158,11 @@ namespace Estate.Master
         protected void LinkSubmit_Click(object sender, EventArgs e)
         {
             this.strArea = this.cboArea.Text;
-            this.intHomeNum = Convert.ToInt32(this.txtHomeNum.Text);
+            if (!int.TryParse(this.txtHomeNum.Text, out this.intHomeNum))
+            {
+                this.fp.WebMsgBox(this.Page, "楼号必须为数字！");
+                return;
+            }
             strCurID = this.strArea + "-" + this.intHomeNum.ToString() + "号楼";
             int intRow = this.housingAd.InsertHousing(strCurID, this.strArea, this.intHomeNum);
             if (intRow > 0)
