@@ -17,8 +17,8 @@ namespace Estate.Master
 {
     public partial class UserAdd : System.Web.UI.Page
     {
-        private static int intCurID;
-        private static int intRoleID;
+        private int intCurID;
+        private int intRoleID;
 
         private UsersInfo userAd = new UsersInfo();
         private UserModel em = new UserModel();
@@ -42,6 +42,10 @@ namespace Estate.Master
                 txtInputName.Text = "";
                 BindDataList();
 
+            }
+            else
+            {
+                intCurID = ViewState["CurID"] != null ? (int)ViewState["CurID"] : 0;
             }
         }
 
@@ -378,6 +382,7 @@ namespace Estate.Master
         {
 
             intCurID = Convert.ToInt32(gvUser.SelectedValue.ToString());
+            ViewState["CurID"] = intCurID;
             BindCombo();
             SetPanelVisible(1);
             SetButtonVisible(2);
