@@ -24,9 +24,9 @@ namespace ExcelImport
             string strConn = "";
             string strExName=fn.GetExpandName(strFilePath);
             
-            // The match is exact and case-sensitive: ".XLS", ".xlsx" and any other extension all
-            // get the ACE 12.0 provider.
-            if (strExName == ".xls")
+            // The match ignores case: ".xls" and ".XLS" get the Jet provider; ".xlsx" and any other
+            // extension get the ACE 12.0 provider.
+            if (string.Equals(strExName, ".xls", System.StringComparison.OrdinalIgnoreCase))
                 strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="
                     + Server.MapPath(strFilePath) + ";Extended Properties='Excel 8.0;HDR=YES;'";
             else
