@@ -22,7 +22,10 @@ namespace PubClass
                 return -1;
             }
             int num = -1;
-            int.TryParse(value, out num);
+            if (!int.TryParse(value, out num))
+            {
+                num = -1;
+            }
             return num;
         }
         public DateTime ConvertToDateTime(string value)
@@ -32,7 +35,10 @@ namespace PubClass
             {
                 return time;
             }
-            DateTime.TryParse(value, out time);
+            if (!DateTime.TryParse(value, out time))
+            {
+                time = DateTime.Parse("1900-01-01");
+            }
             return time;
         }
         public decimal ConvertToDecimal(string value)
