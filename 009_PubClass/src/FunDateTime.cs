@@ -45,7 +45,7 @@ namespace PubClass
         public string GetTime(int Number)
         {
             DateTime CurrentTime = Convert.ToDateTime(DateTime.Now.ToString());
-            string newTime =CurrentTime.ToString("yyyy/MM/dd hh:mm:ss");
+            string newTime =CurrentTime.ToString("yyyy/MM/dd HH:mm:ss");
             string reTime = newTime.Substring(0, newTime.Length - Number);
             return reTime;
         }
