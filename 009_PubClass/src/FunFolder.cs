@@ -80,7 +80,9 @@ namespace PubClass
                 foreach (string file in fileList)
                 {
                     if (Directory.Exists(file))
-                        CopyDirectory(file, objectPath + Path.GetFileName(file));
+                    {
+                        if (!CopyDirectory(file, objectPath + Path.GetFileName(file))) return false;
+                    }
                     else
                         File.Copy(file, objectPath + Path.GetFileName(file), true);
                 }
@@ -105,7 +107,10 @@ namespace PubClass
                 {
                     return false;
                 }
-                CopyDirectory(sourcePath, objectPath);
+                if (!CopyDirectory(sourcePath, objectPath))
+                {
+                    return false;
+                }
                 DeleteDirectory(sourcePath);
                 return true;
             }
