@@ -211,7 +211,7 @@ namespace Estate.BasicSetup
             }
         }
 
-        private static int intCurID;
+        private int intCurID;
 
         protected void gvDataList_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -30,7 +30,7 @@ namespace Estate.CostFinance
 
 
         //Web全局变量
-        static string strCurID;
+        string strCurID;
         int radioValue;
         string strArea;
         string strHousing;

@@ -19,7 +19,7 @@ namespace Estate.CostFinance
         FunQurRange fq = new FunQurRange();
         FunConnText ft = new FunConnText();
         FunIsNull fi = new FunIsNull();
-        static int intCurID;
+        int intCurID;
         private string strArea;
         private string strHousing;
         private string strHomeNum;

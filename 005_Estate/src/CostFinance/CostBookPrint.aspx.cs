@@ -15,7 +15,7 @@ namespace Estate.CostFinance
 
         private DBEstate.QurBookInfo costbookAd = new DBEstate.QurBookInfo();
 
-        private static int intCurID;      //存放传递过来的报表序号
+        private int intCurID;      //存放传递过来的报表序号
 
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -26,11 +26,7 @@ namespace Estate.CostFinance
         private FunQurRange fq = new FunQurRange();
         private FunConnText ft = new FunConnText();
 
-        /// <summary>
-        /// Static, so this value is shared by every user and request in the application, not kept
-        /// per session.
-        /// </summary>
-        private static string strCurID; //保存当前记录ID
+        private string strCurID; //保存当前记录ID
         /// <summary>
         /// Kept per page in ViewState, so each user's status choice applies only to their own
         /// queries. 0 selects unposted, 1 posted, anything else no status filter.
@@ -239,7 +235,6 @@ namespace Estate.CostFinance
         //得到一行某字段的值，并加一个超连接参数，实现数据记录的超链
         protected void gvDataList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Written to a static field, so this value is shared between users.
             strCurID = gvDataList.SelectedValue.ToString();  //单据号
             Response.Redirect("EstCostPay.aspx?IntPayID=" + strCurID);      
         }

@@ -21,7 +21,7 @@ namespace Estate.CostFinance
         FunIsNull fi = new FunIsNull();
         FunQurRange fq = new FunQurRange();
         FunConnText ft = new FunConnText();
-        static string strCurID;
+        string strCurID;
 
         protected void Page_Load(object sender, EventArgs e)
         {

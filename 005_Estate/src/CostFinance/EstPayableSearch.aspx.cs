@@ -14,7 +14,7 @@ namespace Estate.CostFinance
     public partial class EstPayableSearch : System.Web.UI.Page
     {
         //费用单域
-        private static string strCurID;
+        private string strCurID;
         private int rdoValue;
         private EstPayableInfo payAd = new EstPayableInfo();
         private EstPayableQueryModel qm = new EstPayableQueryModel();

@@ -18,7 +18,7 @@ namespace Estate.CostFinance
         #region "定义参数"
         QurBookFastInfo fastAd = new QurBookFastInfo();
         QurBookQueryModel qm = new QurBookQueryModel();
-        static string strCurID;
+        string strCurID;
         string strArea;
         string strHousing;
         string strHomeNum;

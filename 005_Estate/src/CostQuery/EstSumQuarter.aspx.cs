@@ -25,7 +25,7 @@ namespace Estate.CostQuery
         FunConnText ft = new FunConnText();
         FunDateTime fd = new FunDateTime();
 
-        static string strCurID;
+        string strCurID;
         string strArea;
         string strHousing;
         string strHomeNum;

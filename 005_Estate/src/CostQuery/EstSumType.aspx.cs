@@ -18,10 +18,7 @@ namespace Estate.CostQuery
         private EstSumBookQueryModel qm = new EstSumBookQueryModel();
         private EstSumTypeInfo sumAd = new EstSumTypeInfo();
         private static readonly object repDtLock = new object();
-        /// <summary>
-        /// Static, so it is shared across all users; it is read only just before the redirect.
-        /// </summary>
-        private static string strCurID;
+        private string strCurID;
         private FunWebMessage fp = new FunWebMessage();
         private FunSession wp = new FunSession();
         private FunString fs = new FunString();

@@ -20,7 +20,7 @@ namespace Estate.CusService
         PubClass.FunQurRange    fq = new PubClass.FunQurRange();
         PubClass.FunConnText     ft = new PubClass.FunConnText();
         
-        private static string strCurID;
+        private string strCurID;
         private int rdoValue
         {
             get { return ViewState["rdoValue"] == null ? 0 : (int)ViewState["rdoValue"]; }

@@ -25,7 +25,7 @@ namespace Estate.Master
         WebClass.FunWebMessage fp = new WebClass.FunWebMessage();
         WebClass.FunSession wp = new WebClass.FunSession();
         PubClass.FunQurRange fq = new PubClass.FunQurRange();
-        public static int intCurID; 
+        public int intCurID; 
 
         protected void Page_Load(object sender, System.EventArgs e)
         {

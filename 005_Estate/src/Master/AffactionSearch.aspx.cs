@@ -21,7 +21,7 @@ namespace Estate.Master
         FunWebMessage fp = new FunWebMessage();
         FunSession wp = new FunSession();
         FunQurRange fq = new FunQurRange();
-        public static int intCurID;
+        public int intCurID;
 
         protected void Page_Load(object sender, EventArgs e)
         {

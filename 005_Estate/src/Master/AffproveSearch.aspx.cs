@@ -22,7 +22,7 @@ namespace Estate.Master
         private FunWebMessage fp = new FunWebMessage();
         private FunSession wp = new FunSession();
         private PubClass.FunQurRange fq = new PubClass.FunQurRange();
-        public static int intCurID;
+        public int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (IsPostBack == false)
@@ -97,7 +97,6 @@ namespace Estate.Master
 
         protected void gvDataList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Static field shared by all users; the same value is also passed in the query string.
             intCurID = Convert.ToInt32(gvDataList.SelectedValue.ToString());
             Response.Redirect("Affprove.aspx?IntAffsubID=" + intCurID.ToString());
         }

@@ -22,7 +22,7 @@ namespace Estate.Master
         FunWebMessage fp = new FunWebMessage();
         FunString fs = new FunString();
 
-        private static string strCurID; //存放当前小区的ID
+        private string strCurID; //存放当前小区的ID
 
 
         protected void Page_Load(object sender, EventArgs e)

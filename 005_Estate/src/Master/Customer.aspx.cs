@@ -21,11 +21,7 @@ namespace Estate.Master
         /// fields and each action sets intCusID just before the call.
         /// </summary>
         private EstCustomerEditModel em = new EstCustomerEditModel();
-        /// <summary>
-        /// Static, so one value is shared by every user and request in the application; a selection
-        /// made in one session can be read by LoadTextBoxData in another.
-        /// </summary>
-        private static int intCurID; /* 当前ID号，第一个选取的ID号 */
+        private int intCurID; /* 当前ID号，第一个选取的ID号 */
         private FunWebMessage fp = new FunWebMessage();
         private FunSession wp = new FunSession();
         private FunString fs = new FunString();

@@ -14,7 +14,7 @@ namespace Estate.Master
     {
         private DBMasterModel.EmployeeModel em = new DBMasterModel.EmployeeModel();
         private DBMaster.EmployeeInfo empAd = new DBMaster.EmployeeInfo();
-        private static int intCurID;
+        private int intCurID;
         private WebClass.FunString fs = new WebClass.FunString();
         private WebClass.FunWebMessage fp = new WebClass.FunWebMessage();
         private WebClass.FunSession wp = new WebClass.FunSession();

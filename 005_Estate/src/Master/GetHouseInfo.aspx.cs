@@ -18,7 +18,7 @@ namespace Estate.Master
         FunWebMessage fp = new FunWebMessage();
         FunSession wp = new FunSession();
 
-        private static int rdoValue;
+        private int rdoValue;
         string strArea;
 
         protected void Page_Load(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace Estate.Master
 {
     public partial class HouseEdit : System.Web.UI.Page
     {
-        static string strCurID;
+        string strCurID;
         int radioValue;
 
         DBEstate.EstHouseInfo houseAd = new EstHouseInfo();

@@ -21,7 +21,7 @@ namespace Estate.Master
         private FunString fs = new FunString();
         private FunQurRange fq = new FunQurRange();
         private FunConnText ft = new FunConnText();
-        private static string strCurID;
+        private string strCurID;
         private string strArea;
         private string strHousing;
         private string strHomeNum;

@@ -12,7 +12,7 @@ namespace Estate.Master
     public class Housing : System.Web.UI.Page
     {
         private DBEstate.EstHousingInfo housingAd = new DBEstate.EstHousingInfo();
-        private static string strCurID;
+        private string strCurID;
         private string strHousing;
         private string strArea;
         private int intHomeNum;
