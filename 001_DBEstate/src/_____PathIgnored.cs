@@ -246,6 +246,7 @@ namespace DBEstate
         public static DataTable repDt;                                              //要导出Excel的数据表
         public static string repTile;                                               //收费账簿标题
         public static string repAccDate;                                            //账簿时段
+        public static readonly object repLock = new object();               //导出Excel时锁定repDt
 
         /// <summary>
         /// Overwritten by both SelectItem and SelectPayable. The meaning of decSumMoney depends on
@@ -778,6 +779,7 @@ namespace DBEstate
         public static DataTable repDt;                                              //要导出Excel的数据表
         public static string repTile;                                               //收费账簿标题
         public static string repAccDate;                                            //账簿时段
+        public static readonly object repLock = new object();               //导出Excel时锁定repDt
 
         /// <summary>
         /// Public instance fields. Every Select method in this class except none overwrites both,

@@ -316,39 +316,43 @@ namespace Estate.CostFinance
             //取数据
             SetQurParam();
 
-            string repTile="",strXlsName="";
-            switch (radioValue)
+            string strRepPath;
+            lock (QurBookInfo.repLock)
             {
-                case 1://类型
-                    QurBookInfo.repDt = bookAd.SelectType(qm);
-                    repTile = "按总账科目分类的收款账簿明细";
-                    strXlsName = "收款总账_";
-                    break;
-                case 2://明细
-                    QurBookInfo.repDt = bookAd.SelectDetails(qm);
-                    repTile = "按明细报表科目分类的收款账簿明细";
-                    strXlsName = "明细科目_";
-                    break;
-                case 3://按月
-                    QurBookInfo.repDt = bookAd.SelectMonth(qm);
-                    repTile = "按月报科目分类的收款账簿明细";
-                    strXlsName = "月报科目_";
-                    break;
-                case 4://按季
-                    QurBookInfo.repDt = bookAd.SelectQuarter(qm);
-                    repTile = "按季报科目分类的收款账簿明细";
-                    strXlsName = "季报科目_";
-                    break;
-                default://项目
-                    QurBookInfo.repDt = bookAd.SelectItem(qm);
-                    repTile = "按收费明细科目分类的收款账簿明细";
-                    strXlsName = "收费科目_";
-                    break;
+                string repTile="",strXlsName="";
+                switch (radioValue)
+                {
+                    case 1://类型
+                        QurBookInfo.repDt = bookAd.SelectType(qm);
+                        repTile = "按总账科目分类的收款账簿明细";
+                        strXlsName = "收款总账_";
+                        break;
+                    case 2://明细
+                        QurBookInfo.repDt = bookAd.SelectDetails(qm);
+                        repTile = "按明细报表科目分类的收款账簿明细";
+                        strXlsName = "明细科目_";
+                        break;
+                    case 3://按月
+                        QurBookInfo.repDt = bookAd.SelectMonth(qm);
+                        repTile = "按月报科目分类的收款账簿明细";
+                        strXlsName = "月报科目_";
+                        break;
+                    case 4://按季
+                        QurBookInfo.repDt = bookAd.SelectQuarter(qm);
+                        repTile = "按季报科目分类的收款账簿明细";
+                        strXlsName = "季报科目_";
+                        break;
+                    default://项目
+                        QurBookInfo.repDt = bookAd.SelectItem(qm);
+                        repTile = "按收费明细科目分类的收款账簿明细";
+                        strXlsName = "收费科目_";
+                        break;
+                }
+
+                string condText = CreateConnTitle();
+
+                strRepPath = bookAd.ExcelReport(repTile, strXlsName, condText);
             }
-
-            string condText = CreateConnTitle();
-
-            string strRepPath = bookAd.ExcelReport(repTile, strXlsName, condText);
             Response.Redirect("~/Master/DownReport.aspx?StrUrl=" + strRepPath);
         }
 

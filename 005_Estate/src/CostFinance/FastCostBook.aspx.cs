@@ -222,12 +222,16 @@ namespace Estate.CostFinance
             {
             SetQurParam();
 
-            QurBookFastInfo.repDt = fastAd.SelectItem(qm);
+            string strFileUrl;
+            lock (QurBookFastInfo.repLock)
+            {
+                QurBookFastInfo.repDt = fastAd.SelectItem(qm);
 
-            string strTitle = "实交费用详单查询";
-            string strName = "交费详单_";
-            string strConn = CreateConnTitle();
-            string strFileUrl = fastAd.ExcelReport(strTitle, strName, strConn);
+                string strTitle = "实交费用详单查询";
+                string strName = "交费详单_";
+                string strConn = CreateConnTitle();
+                strFileUrl = fastAd.ExcelReport(strTitle, strName, strConn);
+            }
 
             Response.Redirect("~/Master/DownReport.aspx?StrUrl=" + strFileUrl);
             }

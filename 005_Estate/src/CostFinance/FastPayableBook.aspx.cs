@@ -163,11 +163,15 @@ namespace Estate.CostFinance
         protected void OutputExcel()
         {
             SetQurParam();
-            DBEstate.QurBookFastInfo.repDt = fastAd.SelectPayable(qm);
-            string strTitle = "应交费用查询";
-            string strFile = "应交明细_";
-            string strCon = CreateConnTitle();
-            string strUrl = fastAd.ExcelReport(strTitle, strFile, strCon);
+            string strUrl;
+            lock (DBEstate.QurBookFastInfo.repLock)
+            {
+                DBEstate.QurBookFastInfo.repDt = fastAd.SelectPayable(qm);
+                string strTitle = "应交费用查询";
+                string strFile = "应交明细_";
+                string strCon = CreateConnTitle();
+                strUrl = fastAd.ExcelReport(strTitle, strFile, strCon);
+            }
             Response.Redirect("~/Master/DownReport.aspx?StrUrl=" + strUrl);
         }
         private string CreateConnTitle()

@@ -215,11 +215,15 @@ namespace Estate.CostFinance
         protected void OutputExcel()
         {
             SetQurParam();
-            DBEstate.QurBookInfo.repDt = bookAd.SelectPayable(qm, rdoValue);
-            string strRepTitle   = "各科目应交费用明细账";
-            string strFileName   = "应交明细_";
-            string strConnText   = CreateConnTitle();
-            string strUrl  = bookAd.ExcelReport(strRepTitle, strFileName, strConnText);
+            string strUrl;
+            lock (DBEstate.QurBookInfo.repLock)
+            {
+                DBEstate.QurBookInfo.repDt = bookAd.SelectPayable(qm, rdoValue);
+                string strRepTitle   = "各科目应交费用明细账";
+                string strFileName   = "应交明细_";
+                string strConnText   = CreateConnTitle();
+                strUrl = bookAd.ExcelReport(strRepTitle, strFileName, strConnText);
+            }
             Response.Redirect("~/Master/DownReport.aspx?StrUrl=" + strUrl);
         }
         private string CreateConnTitle() 

@@ -26,6 +26,7 @@ namespace Estate.CostQuery
         FunDateTime fd = new FunDateTime();
 
         string strCurID;
+        private static readonly object repLock = new object();
         string strArea;
         string strHousing;
         string strHomeNum;
@@ -288,19 +289,23 @@ namespace Estate.CostQuery
             //赋值查询条件
             SetQurParam();
 
-            //绑定导出的数据
-            EstSumQuarterInfo.repDt = sumAd.SelectDate(qm);
+            string strExcelName;
+            lock (repLock)
+            {
+                //绑定导出的数据
+                EstSumQuarterInfo.repDt = sumAd.SelectDate(qm);
 
-            //输出标题
-            string strTitle = "按季报科目生成的各楼号收费汇总表";
-            //输出来文件名
-            string strOutName = "季报汇总_";
+                //输出标题
+                string strTitle = "按季报科目生成的各楼号收费汇总表";
+                //输出来文件名
+                string strOutName = "季报汇总_";
 
-            //创建连接条件
-            string strConnTitle = CreateConnTitle();
+                //创建连接条件
+                string strConnTitle = CreateConnTitle();
 
-            //生成Excel文件
-            string strExcelName = sumAd.ExcelReport(strTitle, strOutName, strConnTitle);
+                //生成Excel文件
+                strExcelName = sumAd.ExcelReport(strTitle, strOutName, strConnTitle);
+            }
 
             // The generated file name is passed in the query string to DownReport.aspx, which
             // serves the download.
