@@ -65,7 +65,7 @@ namespace Estate.CostFinance
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             return strArea + strHousing + strHomeNum;
 

@@ -90,8 +90,7 @@ namespace Estate.CostFinance
             // must match how unit numbers are stored, for example area, then building plus "号",
             // then unit.
             strArea = fs.SearchString(cboArea.Text);
-            // "号" is appended even when the building box is empty, so the pattern is never empty.
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString(txtHomeNum.Text);
 
             string strHouse = strArea + strHousing + strHomeNum;

@@ -97,8 +97,7 @@ namespace Estate.CostFinance
         private void SetQurParam()
         {
             qm.strArea = fs.SearchString(cboArea.Text);
-            // "号" is always appended, so an empty box still sends "号" as the housing filter.
-            qm.strHousing = fs.SearchString(txtHousing.Text + "号");
+            qm.strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             qm.strUnit = fs.SearchString(txtUnit.Text);
             qm.strTier = fs.SearchString(txtTier.Text);
             qm.strDoor = fs.SearchString(txtDoor.Text);

@@ -91,7 +91,7 @@ namespace Estate.CostFinance
         private void SetParam()
         {
             qm.strArea = fs.SearchString(cboArea.Text);
-            qm.strHousing = fs.SearchString(txtHousing.Text + "号");
+            qm.strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             qm.strUnit = fs.SearchString(txtUnit.Text);
             qm.strTier = fs.SearchString(txtTier.Text);
             qm.strDoor = fs.SearchString(txtDoor.Text);

@@ -52,7 +52,7 @@ namespace Estate.CostFinance
         private string strSearchHouse()
             {
             strArea = fs.SearchString(this.cboArea.Text);
-            strHousing = fs.SearchString(this.txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(this.txtHousing.Text) ? this.txtHousing.Text : this.txtHousing.Text + "号");
             strHomeNum = fs.SearchString(this.txtHomeNum.Text);
 
             string strTxt;

@@ -61,7 +61,7 @@ namespace Estate.CostQuery
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             string house = strArea + strHousing + strHomeNum;
             return house;

@@ -64,7 +64,7 @@ namespace Estate.CostQuery
         {
 
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             string strHouse = strArea + strHousing + strHomeNum;
             return strHouse;

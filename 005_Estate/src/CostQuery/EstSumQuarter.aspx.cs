@@ -80,9 +80,7 @@ namespace Estate.CostQuery
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            // "号" is always appended, so even an empty building box passes "号" to SearchString
-            // rather than an empty string.
-            strHousing = fs.SearchString(this.txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(this.txtHousing.Text) ? this.txtHousing.Text : this.txtHousing.Text + "号");
             strHomeNum = fs.SearchString(this.txtHomeNum.Text);
 
             //楼盘字符串

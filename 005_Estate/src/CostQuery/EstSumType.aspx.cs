@@ -70,7 +70,7 @@ namespace Estate.CostQuery
             //小区
             strArea = fs.SearchString(cboArea.Text);
             //楼盘
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             //房号
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             //query合并

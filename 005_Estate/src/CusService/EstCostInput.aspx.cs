@@ -51,7 +51,7 @@ namespace Estate.CusService
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             strHomeNum = fs.SearchString( txtHomeNum.Text);
             string strSearch = strArea + strHousing + strHomeNum;
             return strSearch;

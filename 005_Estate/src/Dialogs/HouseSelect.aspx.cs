@@ -41,7 +41,7 @@ namespace Estate.Dialogs
             //区域名称
             strArea = fs.SearchString(cboArea.Text);
             //幢号
-            strHousing = fs.SearchString(txtHousing.Text + "号");
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号");
             //家编号
             strHomeNum =  fs.SearchString( txtHomeNum.Text);
             //格式化后的字符串

@@ -40,7 +40,7 @@ namespace Estate.Master
         private string strSearchHouse()
         {
             strArea = fs.SearchString(cboArea.Text);
-            strHousing = fs.SearchString(txtHousing.Text + "号"); 
+            strHousing = fs.SearchString(string.IsNullOrEmpty(txtHousing.Text) ? txtHousing.Text : txtHousing.Text + "号"); 
             strHomeNum = fs.SearchString(txtHomeNum.Text);
             string strResult = strArea + strHousing + strHomeNum;
             return strResult;
