@@ -90,12 +90,13 @@ namespace Estate.CostFinance
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (base.Session["UserName"] == null)
+            {
+                WebClass.FunWebMessage.RedirAdminLogin();
+            }
+
             if (!base.IsPostBack)
             {
-                if (base.Session["UserName"] == null)
-                {
-                    WebClass.FunWebMessage.RedirAdminLogin();
-                }
                 PubProperty.strHouse = string.Empty;
             }
         }

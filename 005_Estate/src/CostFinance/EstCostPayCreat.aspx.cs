@@ -22,12 +22,13 @@ namespace Estate.CostFinance
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                WebClass.FunWebMessage.RedirAdminLogin();
+            }
+
             if (!IsPostBack)
             {
-                if (Session["UserName"] == null)
-                {
-                    WebClass.FunWebMessage.RedirAdminLogin();
-                }
                 PubProperty.strHouse = string.Empty;
             }
         }

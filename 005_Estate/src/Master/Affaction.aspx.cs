@@ -23,13 +23,13 @@ namespace Estate.Master
         public int intCurID;
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                FunWebMessage.RedirAdminLogin();
+            }
+
             if (!IsPostBack)
             {
-                if (Session["UserName"] == null)
-                {
-                    FunWebMessage.RedirAdminLogin();
-                }
-
                 if (!string.IsNullOrEmpty(Request.QueryString["IntAffID"]))
                 {
                     intCurID = Convert.ToInt32(Request.QueryString["IntAffID"]);

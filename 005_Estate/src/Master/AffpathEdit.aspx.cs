@@ -23,14 +23,14 @@ namespace Estate.Master
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            Boolean boolSession = Session["UserName"] == null;
+            if (boolSession)
+            {
+                FunWebMessage.RedirAdminLogin();
+            }
+
             if (!IsPostBack)
             {
-                Boolean boolSession = Session["UserName"] == null;
-                if (boolSession)
-                {
-                    FunWebMessage.RedirAdminLogin();
-                }
-
                 BindListBoxData();
                 intPathID = 0;
                 BindSubData();

@@ -21,12 +21,13 @@ namespace Estate.Master
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["UserName"] == null)
+            {
+                WebClass.FunWebMessage.RedirAdminLogin();
+            }
+
             if (!IsPostBack)
             {
-                if (Session["UserName"] == null)
-                {
-                    WebClass.FunWebMessage.RedirAdminLogin();
-                }
                 BingGvFile();
             }
         }
