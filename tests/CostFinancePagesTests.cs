@@ -47,6 +47,8 @@ namespace Estate.Tests
                 s.Get("/CostFinance/EstHouseCostSearch.aspx");
                 s.PostBack("cboArea", "", "cboArea", a.Code);
                 Assert.Contains("60", Row(s, a.Houses[0]));
+                s.PostBack("cmdEditPrice", "", "txtNewPrice", "六十");
+                Assert.Contains("信息更新失败，请确认输入的金额格式是否正确！", s.Html);
                 Export(s);
             }
         }
@@ -86,6 +88,10 @@ namespace Estate.Tests
                 s.PostBack("cboCostItem", "", "cboCostItem", "费" + extra);
                 Assert.Contains("24", Row(s, a.Houses[2]));
                 Export(s);
+
+                s.Get("/CostFinance/EstPayable.aspx");
+                s.PostBack("cmdHouse", "", "txtHouse", "无此房" + Seed);   // a house that is not there is looked up
+                Assert.Equal("无此房" + Seed, s.Value("txtHouse"));
             }
         }
 
@@ -139,6 +145,12 @@ namespace Estate.Tests
                 Assert.Contains("/CostFinance/HouseCostDetails.aspx", s.Url);
                 Assert.Equal("50.00元", Label(s, "txtCurYawn"));
                 Export(s);
+
+                s.Get("/CostFinance/EstCostPay.aspx?IntPayID=" + id);   // the reversed receipt's only line is deleted
+                Command(s, "费" + a.Item, "Select");
+                s.PostBack("cmdSubDel", "");
+                Assert.Equal("0.00", Label(s, "txtCurMoney"));
+                Assert.Equal("", Row(s, "费" + a.Item));
             }
         }
 

@@ -43,6 +43,8 @@ namespace Estate.Tests
                 Assert.Contains(area + "-3号楼", s.Html);
                 s.PostBack("LinkSubmit", "", "txtHomeNum", "3");
                 Assert.Contains("信息添加失败，请检查是否重复！", s.Html);
+                s.PostBack("LinkSubmit", "", "txtHomeNum", "三");
+                Assert.Contains("楼号必须为数字！", s.Html);
             }
         }
 
@@ -74,13 +76,19 @@ namespace Estate.Tests
                 s.PostBack("cmdNew", "");
                 string[] input = { "txtUnit", "1", "txtTier", "2", "txtDoor", "3", "txtSpace", "88.5" };
                 s.PostBack("cboArea", "", "cboArea", area);
+                s.PostBack("txtDoor", "", "txtUnit", "1", "txtDoor", "9");   // the door typed before the tier waits for it
+                Assert.Equal("9", s.Value("txtDoor"));
                 s.PostBack("txtDoor", "", Join(input, "cboHousing", area + "-1号楼"));
                 Assert.Contains(house, s.Html);
                 s.PostBack("cmdSave", "");
                 Assert.Contains("HouseQuery.aspx", s.Url);
+                // a house whose number has no 号, as an imported one may, is found with the building box empty
+                new DBEstate.EstHouseInfo().InsertData(new DBEstateModel.EstHouseEditModel { strHouse = area + "-2-101", strHousing = area + "-1号楼",
+                    strUnit = "2", strTier = "1", strDoor = "01", intHomeNum = 2101, fltSqace = 60 });
                 s.PostBack("cboArea", "", "cboArea", area);
                 Assert.Contains(house, s.Html);
                 Assert.Contains("88.5", s.Html);
+                Assert.Contains(area + "-2-101", s.Html);
 
                 s.PostBack("cmdExcel", "");
                 Assert.Contains("DownReport.aspx", s.Url);
@@ -115,6 +123,8 @@ namespace Estate.Tests
                     Assert.Contains("Area.aspx?StrArea=" + area, s.Url);
                     var row = new DBEstate.EstAreaInfo().SelectData(area).Rows[0];
                     Assert.Equal(area + "名|销售物业|5550101", row["AreaName"] + "|" + row["Company"] + "|" + row["Tel"]);
+                    s.PostBack("cmdUpdate", "", "txtAreaName", area + "改");   // the area taken over opens for editing
+                    Assert.Equal(area + "改", new DBEstate.EstAreaInfo().SelectData(area).Rows[0]["AreaName"]);
 
                     s.Get("/Master/GetHouseInfo.aspx");
                     s.PostBack("rdoSelectMode$0", "", "rdoSelectMode", "0");
@@ -211,6 +221,8 @@ namespace Estate.Tests
                 Open(s, "/Master/Index.aspx?StrSetOption=R4", "DownReport.aspx");
                 Upload(s, "cmdUpload", "FileUploadTools", name, "内容" + Seed);
                 Assert.Contains("~/UploadFiles/" + name, s.Html);
+                using (var file = new Site()) Assert.Equal("内容" + Seed, file.Get("/UploadFiles/" + name));
+                Upload(s, "cmdUpload", "FileUploadTools", name, "另一份" + Seed);   // a second file of that name keeps the first
                 using (var file = new Site()) Assert.Equal("内容" + Seed, file.Get("/UploadFiles/" + name));
                 var rows = Regex.Matches(s.Html, "lblFilePath[^\"]*\">([^<]*)<");
                 int row = 0;

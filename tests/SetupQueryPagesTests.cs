@@ -27,6 +27,7 @@ namespace Estate.Tests
         public void LookupPageAddsEditsAndDeletesARow(string page)
         {
             using (var s = FirstRun.LoginAdmin())
+            using (var other = FirstRun.LoginAdmin())   // a second user at work on the same page
             {
                 string name = page + "甲" + Seed, id = (Seed + 7).ToString();
                 s.Get("/BasicSetup/" + page + ".aspx");
@@ -34,12 +35,19 @@ namespace Estate.Tests
                 if (page == "CostPayway") s.PostBack("LinkSubmit", "", "txtAddName", name);
                 else s.PostBack("LinkSubmit", "", "txtAddID", id, "txtAddName", name);
                 Assert.Contains(name, s.Html);
+                other.Get("/BasicSetup/" + page + ".aspx");
+                other.PostBack("LinkNew", "");
+                if (page == "CostPayway") other.PostBack("LinkSubmit", "", "txtAddName", name + "丙");
+                else other.PostBack("LinkSubmit", "", "txtAddID", (Seed + 8).ToString(), "txtAddName", name + "丙");
 
                 Command(s, name, "Edit");
+                Command(other, name + "丙", "Edit");   // the other user's edit leaves this user's row to update
                 var box = Regex.Match(s.Html, "name=\"([^\"]*\\$txtAddName)\"").Groups[1].Value;
                 Command(s, box, "Update", box, name + "乙");
                 Assert.Contains(name + "乙", s.Html);
+                Assert.Contains(name + "丙", s.Html);
 
+                Command(s, name + "丙", "Delete");
                 Command(s, name + "乙", "Delete");
                 Assert.DoesNotContain(name, s.Html);
             }
@@ -54,6 +62,8 @@ namespace Estate.Tests
             {
                 s.Get("/BasicSetup/CostItem.aspx");
                 s.Post("cmdAddNew.x", "1", "cmdAddNew.y", "1");
+                s.PostBack("cmdSave", "");   // no item number: nothing is saved
+                Assert.Equal("", s.Value("txtCostItemID"));
                 string[] item = { "txtCostItemID", id.ToString(), "txtCostName", "科目" + id, "cboCostTypeID", id.ToString(),
                                   "txtUnits", "元/月", "txtStartValue", "12.5", "checkSqace", "on" };
                 s.PostBack("cmdSave", "", item);
