@@ -9,6 +9,7 @@ dotnet build Estate.sln -nologo -v q
 dotnet build tests/Estate.Tests.csproj -nologo -v q
 sed -i "s/Port=[0-9]*;/Port=$DB_PORT;/" tests/bin/Estate.Tests.dll.config
 bash scripts/db.sh reset
+export ESTATE_CHECK_CODE=$((RANDOM % 9000 + 1000))  # the login code the site draws for this run, so the tests can type it
 bash scripts/site.sh start
 trap 'bash scripts/site.sh stop; bash scripts/db.sh stop' EXIT
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)

@@ -42,17 +42,22 @@ namespace Estate.Tests
         /// <summary>Logs in through Admins/Login.aspx with the code of the validation image; true when it left the login page.</summary>
         public static bool Login(Site site, string user, string pwd)
         {
-            site.Get("/Admins/ValidCode.aspx");
-            string code = CheckCode(site);
             site.Get("/Admins/Login.aspx");
+            string code = CheckCode(site);
             site.Click("btnSubmit", "txtUserName", user, "txtPwd", pwd, "txtValidCode", code);
             return !site.Url.Contains("/Admins/Login.aspx");
         }
 
-        /// <summary>The CheckCode cookie that the validation image set.</summary>
+        /// <summary>
+        /// Loads the validation image as the browser does after the login page, keeping that page, and returns
+        /// the code it draws in this run (ESTATE_CHECK_CODE, set by scripts/test.sh).
+        /// </summary>
         public static string CheckCode(Site site)
         {
-            return site.Cookies.GetCookies(new Uri(Site.BaseUrl))["CheckCode"].Value;
+            string html = site.Html, url = site.Url;
+            site.Get("/Admins/ValidCode.aspx");
+            site.Html = html; site.Url = url;
+            return Environment.GetEnvironmentVariable("ESTATE_CHECK_CODE");
         }
 
         /// <summary>

@@ -38,13 +38,21 @@ namespace Estate.Tests
             FirstRun.LoginAdmin().Dispose();
             using (var s = new Site())
             {
-                s.Get("/Admins/ValidCode.aspx");
-                string code = FirstRun.CheckCode(s);
-                Assert.Matches("^[0-9]{4}$", code);
                 s.Get("/Admins/Login.aspx");
                 Assert.Contains("name=\"txtUserName\"", s.Html);
-                s.Click("btnSubmit", "txtUserName", FirstRun.AdminName, "txtPwd", FirstRun.AdminPassword, "txtValidCode", code == "1234" ? "4321" : "1234");
+                string code = FirstRun.CheckCode(s), other = code == "1234" ? "4321" : "1234";
+                Assert.Matches("^[0-9]{4}$", code);
+                s.Click("btnSubmit", "txtUserName", FirstRun.AdminName, "txtPwd", FirstRun.AdminPassword, "txtValidCode", other);
                 Assert.Contains("验证码输入错误，请重新输入！", s.Html);
+                //a code of the client's own, sent as a cookie, is not the code of the image
+                FirstRun.CheckCode(s);
+                s.Cookies.Add(new Uri(Site.BaseUrl), new Cookie("CheckCode", other));
+                s.Click("btnSubmit", "txtUserName", FirstRun.AdminName, "txtPwd", FirstRun.AdminPassword, "txtValidCode", other);
+                Assert.Contains("验证码输入错误，请重新输入！", s.Html);
+                //the image's code is taken once: a second try needs a new image
+                s.Click("btnSubmit", "txtUserName", FirstRun.AdminName, "txtPwd", FirstRun.AdminPassword, "txtValidCode", code);
+                Assert.Contains("验证码输入错误，请重新输入！", s.Html);
+                FirstRun.CheckCode(s);
                 s.Click("btnSubmit", "txtUserName", FirstRun.AdminName, "txtPwd", "wrong", "txtValidCode", code);
                 Assert.Contains("用户名或密码错误，请重新输入！", s.Html);
                 Assert.Contains("/Admins/Login.aspx", s.Url);

@@ -50,7 +50,9 @@ namespace Estate.Admins
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             string strCheckCode = txtValidCode.Text;
-            if (Request.Cookies["CheckCode"] != null && Request.Cookies["CheckCode"].Value == strCheckCode)
+            object objCheckCode = Session["CheckCode"];
+            Session.Remove("CheckCode");    //验证码只能用一次
+            if (objCheckCode != null && objCheckCode.ToString() == strCheckCode)
             {
                 userName = txtUserName.Text;
                 userPwd = fd.GetMD5(txtPwd.Text);

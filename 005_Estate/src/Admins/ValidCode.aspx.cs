@@ -7,7 +7,8 @@ using System.Web;
 namespace Estate.Admins
 {
     /// <summary>
-    /// 登录验证码图片：产生随机验证码，写入Cookie（CheckCode，登录页比较），并画成图片输出
+    /// 登录验证码图片：产生随机验证码，存入Session（CheckCode，登录页比较），并画成图片输出；
+    /// 环境变量 ESTATE_CHECK_CODE 有值时用它作验证码（只供 scripts/test.sh 的测试登录）
     /// </summary>
     public class ValidCode : System.Web.UI.Page
     {
@@ -15,12 +16,15 @@ namespace Estate.Admins
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            string strCode;
-            lock (rnd)
+            string strCode = Environment.GetEnvironmentVariable("ESTATE_CHECK_CODE");
+            if (string.IsNullOrEmpty(strCode))
             {
-                strCode = rnd.Next(1000, 10000).ToString();
+                lock (rnd)
+                {
+                    strCode = rnd.Next(1000, 10000).ToString();
+                }
             }
-            Response.Cookies.Add(new HttpCookie("CheckCode", strCode));
+            Session["CheckCode"] = strCode;
 
             using (Bitmap bmp = new Bitmap(60, 22))
             using (Graphics g = Graphics.FromImage(bmp))
