@@ -119,6 +119,11 @@ namespace Estate.Tests
                 Assert.Contains("/CostQuery/HouseCostDetails.aspx", s.Url);
                 Assert.Contains(house, Label(s, "txtHouse"));
                 Assert.Contains("88.50元", Label(s, "txtSumMoneyCost"));
+                using (var other = FirstRun.LoginAdmin())   //another user's details page is not this one
+                {
+                    other.Get("/CostQuery/HouseCostDetails.aspx");
+                    Assert.DoesNotContain(house, Label(other, "txtHouse"));
+                }
 
                 s.Get("/CostQuery/" + page + ".aspx");
                 s.PostBack("cmdCreate", "", "txtStartDate", first.AddDays(3).ToString("yyyy-MM-dd"), "txtEndDate", end);

@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using WebClass;
 using DBEstate;
 using DBMaster;
@@ -208,8 +209,8 @@ namespace Estate
     public class PubProperty
     {
         /// <summary>
-        /// Every field is static, so values set for one request are seen by all sessions in the
-        /// application domain until they are overwritten.
+        /// In a web request each value is kept in the user's own session, so one user's values are
+        /// not seen by another; outside a request the static field holds it.
         /// </summary>
         private static string _Area;      //小区编号
         private static string _House;     //楼号
@@ -228,14 +229,26 @@ namespace Estate
         public PubProperty()
         { }
 
+        private static string GetValue(string strKey, string strField)
+        {
+            HttpContext hc = HttpContext.Current;
+            return (hc == null || hc.Session == null) ? strField : hc.Session["PubProperty." + strKey] as string;
+        }
+
+        private static void SetValue(string strKey, string strValue, ref string strField)
+        {
+            HttpContext hc = HttpContext.Current;
+            if (hc == null || hc.Session == null) strField = strValue; else hc.Session["PubProperty." + strKey] = strValue;
+        }
+
 
         /// <summary>
         /// 获取或设置小区编号
         /// </summary>
         public static string strArea
         {
-            get { return _Area; }
-            set { _Area = value; }
+            get { return GetValue("Area", _Area); }
+            set { SetValue("Area", value, ref _Area); }
         }
 
 
@@ -244,8 +257,8 @@ namespace Estate
         /// </summary>
         public static string strHouse
         {
-            get { return _House; }
-            set { _House = value; }
+            get { return GetValue("House", _House); }
+            set { SetValue("House", value, ref _House); }
         }
 
 
@@ -254,8 +267,8 @@ namespace Estate
         /// </summary>
         public static string strStartDate
         {
-            get { return _StartDate; }
-            set { _StartDate = value; }
+            get { return GetValue("StartDate", _StartDate); }
+            set { SetValue("StartDate", value, ref _StartDate); }
         }
 
 
@@ -264,8 +277,8 @@ namespace Estate
         /// </summary>
         public static string strEndDate
         {
-            get { return _EndDate; }
-            set { _EndDate = value; }
+            get { return GetValue("EndDate", _EndDate); }
+            set { SetValue("EndDate", value, ref _EndDate); }
         }
 
 
@@ -274,8 +287,8 @@ namespace Estate
         /// </summary>
         public static string strReportName
         {
-            get { return _ReportName; }
-            set { _ReportName = value; }
+            get { return GetValue("ReportName", _ReportName); }
+            set { SetValue("ReportName", value, ref _ReportName); }
         }
 
 
@@ -284,8 +297,8 @@ namespace Estate
         /// </summary>
         public static string strTitle
         {
-            get { return _Title; }
-            set { _Title = value; }
+            get { return GetValue("Title", _Title); }
+            set { SetValue("Title", value, ref _Title); }
         }
 
 
@@ -294,8 +307,8 @@ namespace Estate
         /// </summary>
         public static string strContent
         {
-            get { return _Content; }
-            set { _Content = value; }
+            get { return GetValue("Content", _Content); }
+            set { SetValue("Content", value, ref _Content); }
         }
 
 
@@ -304,8 +317,8 @@ namespace Estate
         /// </summary>
         public static string strWarn
         {
-            get { return _Warn; }
-            set { _Warn = value; }
+            get { return GetValue("Warn", _Warn); }
+            set { SetValue("Warn", value, ref _Warn); }
         }
 
 
@@ -314,8 +327,8 @@ namespace Estate
         /// </summary>
         public static string strUrl
         {
-            get { return _Url; }
-            set { _Url = value; }
+            get { return GetValue("Url", _Url); }
+            set { SetValue("Url", value, ref _Url); }
         }
 
 
@@ -559,8 +572,7 @@ namespace Estate
                 PubProperty.strUrl = "~/Admins/EstateInits.aspx?StrSetOption=A4";
                 return true;
             }
-            // PubProperty.strArea is static and shared across all requests and users of the
-            // application. The counts scoped by area depend on whatever area was last set.
+            // PubProperty.strArea is the area that Login or Default set in this user's session.
             if (estAd.GetHousingCount(PubProperty.strArea) == 0)
             {
                 PubProperty.strTitle = "现在你需要填写您所在的小区有多少个楼盘！";

@@ -169,8 +169,7 @@ namespace Estate.CostQuery
         {
             //选择编号
             strCurID = gvDataList.SelectedValue.ToString();
-            // Passes the filter through static PubProperty fields rather than the query string, so
-            // values set by one user are seen by every request.
+            // Passes the filter through PubProperty, which keeps it in this user's session.
             PubProperty.strHouse = strCurID;
             PubProperty.strStartDate = fq.GetStrStartDate(txtStartDate.Text);
             PubProperty.strEndDate = fq.GetStrEndDate(txtEndDate.Text);
