@@ -293,6 +293,15 @@ namespace Estate.Tests
                 Assert.Contains("QurbookDetails", s.Html);
                 Assert.Contains("按明细报表科目分类的收款账簿明细", s.Html);
                 Assert.Contains(a.Houses[0], s.Html);
+                using (var other = FirstRun.LoginAdmin())   //another user prints another ledger
+                {
+                    other.Get("/CostFinance/CostBook.aspx");
+                    other.PostBack("bookSelectItem", "", "bookSelectItem", "1");
+                    other.PostBack("cmdPrint", "");
+                    Assert.Contains("按总账科目分类的收款账簿明细", other.Html);
+                }
+                s.Get("/CostFinance/CostBookPrint.aspx?RepIndex=2");
+                Assert.Contains("按明细报表科目分类的收款账簿明细", s.Html);
             }
         }
 
@@ -307,6 +316,16 @@ namespace Estate.Tests
                 s.PostBack("cmdPrint", "");
                 Assert.Contains("/CostFinance/PayableBookPrint.aspx", s.Url);
                 Assert.Contains("各科目应交费用明细账", s.Html);
+                Assert.Contains(a.Houses[1], s.Html);
+                var b = new Area("PB");
+                using (var other = FirstRun.LoginAdmin())   //another user prints another area
+                {
+                    other.Get("/CostFinance/PayableBook.aspx");
+                    other.PostBack("cboArea", "", "cboArea", b.Code);
+                    other.PostBack("cmdPrint", "");
+                    Assert.DoesNotContain(a.Houses[1], other.Html);
+                }
+                s.Get("/CostFinance/PayableBookPrint.aspx");
                 Assert.Contains(a.Houses[1], s.Html);
             }
         }

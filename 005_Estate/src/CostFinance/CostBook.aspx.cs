@@ -382,28 +382,28 @@ namespace Estate.CostFinance
             switch (radioValue)
             {
                 case 1://类型
-                    QurBookInfo.repDt = bookAd.SelectType(qm);
-                    QurBookInfo.repTile = "按总账科目分类的收款账簿明细";
+                    Session["repDt"] = bookAd.SelectType(qm);
+                    Session["repTile"] = "按总账科目分类的收款账簿明细";
 
                     break;
                 case 2://明细
-                    QurBookInfo.repDt = bookAd.SelectDetails(qm);
-                    QurBookInfo.repTile = "按明细报表科目分类的收款账簿明细";
+                    Session["repDt"] = bookAd.SelectDetails(qm);
+                    Session["repTile"] = "按明细报表科目分类的收款账簿明细";
                     break;
                 case 3://按月
-                    QurBookInfo.repDt = bookAd.SelectMonth(qm);
-                    QurBookInfo.repTile = "按月报科目分类的收款账簿明细";
+                    Session["repDt"] = bookAd.SelectMonth(qm);
+                    Session["repTile"] = "按月报科目分类的收款账簿明细";
                     break;
                 case 4://按季
-                    QurBookInfo.repDt = bookAd.SelectQuarter(qm);
-                    QurBookInfo.repTile = "按季报科目分类的收款账簿明细";
+                    Session["repDt"] = bookAd.SelectQuarter(qm);
+                    Session["repTile"] = "按季报科目分类的收款账簿明细";
                     break;
                 default://项目
-                    QurBookInfo.repDt = bookAd.SelectItem(qm);
-                    QurBookInfo.repTile = "按收费明细科目分类的收款账簿明细";
+                    Session["repDt"] = bookAd.SelectItem(qm);
+                    Session["repTile"] = "按收费明细科目分类的收款账簿明细";
                     break;
             }
-            QurBookInfo.repAccDate = ft.GetDateRange("会计期", txtStartDate.Text, txtEndDate.Text);//计算期间范围  
+            Session["repAccDate"] = ft.GetDateRange("会计期", txtStartDate.Text, txtEndDate.Text);//计算期间范围  
 
             string strRptIndex = radioValue.ToString();
             Response.Redirect("CostBookPrint.aspx?RepIndex=" + strRptIndex);

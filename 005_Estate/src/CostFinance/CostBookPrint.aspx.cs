@@ -39,11 +39,11 @@ namespace Estate.CostFinance
 
         private void SetParam()
         {
-            string strPrmRepTitle = QurBookInfo.repTile;
+            string strPrmRepTitle = (string)Session["repTile"];
             ReportParameter prmRepTitle = new ReportParameter("prmRepTitle", strPrmRepTitle);
             repViewer.LocalReport.SetParameters(new ReportParameter[] { prmRepTitle });
 
-            string strRepAccDate = QurBookInfo.repAccDate;
+            string strRepAccDate = (string)Session["repAccDate"];
             ReportParameter prmRepAccDate = new ReportParameter("prmRepAccDate", strRepAccDate);
             repViewer.LocalReport.SetParameters(new ReportParameter[] { prmRepAccDate });
 
@@ -74,7 +74,7 @@ namespace Estate.CostFinance
 
         private void LoadReport0()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource dataSource0 = new ReportDataSource();
             dataSource0.Name = "QurbookItem";
             dataSource0.Value = dt;
@@ -86,7 +86,7 @@ namespace Estate.CostFinance
 
         private void LoadReport1()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource dataSource0 = new ReportDataSource();
             dataSource0.Name = "QurbookType";
             dataSource0.Value = dt;
@@ -99,7 +99,7 @@ namespace Estate.CostFinance
 
         private void LoadReport2()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource dataSource0 = new ReportDataSource();
             dataSource0.Name = "QurbookDetails";
             dataSource0.Value = dt;
@@ -112,7 +112,7 @@ namespace Estate.CostFinance
 
         private void LoadReport3()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource dataSource0 = new ReportDataSource();
             dataSource0.Name = "QurbookMonth";
             dataSource0.Value = dt;
@@ -125,7 +125,7 @@ namespace Estate.CostFinance
 
         private void LoadReport4()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource dataSource0 = new ReportDataSource();
             dataSource0.Name = "QurbookQuarter";
             dataSource0.Value = dt;

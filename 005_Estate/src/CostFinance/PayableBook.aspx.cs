@@ -246,9 +246,9 @@ namespace Estate.CostFinance
         private void RepPrint()
         {
             SetQurParam();
-            DBEstate.QurBookInfo.repDt      = bookAd.SelectPayable(qm, rdoValue);
-            DBEstate.QurBookInfo.repTile    = "各科目应交费用明细账";
-            DBEstate.QurBookInfo.repAccDate = ft.GetDateRange("会计期", txtStartDate.Text, txtEndDate.Text);
+            Session["repDt"]      = bookAd.SelectPayable(qm, rdoValue);
+            Session["repTile"]    = "各科目应交费用明细账";
+            Session["repAccDate"] = ft.GetDateRange("会计期", txtStartDate.Text, txtEndDate.Text);
             Response.Redirect("PayableBookPrint.aspx");
         }
 

@@ -20,17 +20,17 @@ namespace Estate.CostFinance
 
         private void SetParam()
         {
-            string repTitle = QurBookInfo.repTile;
+            string repTitle = (string)Session["repTile"];
             ReportParameter param1 = new ReportParameter("prmRepTitle", repTitle);
             this.repViewer.LocalReport.SetParameters(new ReportParameter[] { param1 });
             //2、记账日期
-            string accDate = QurBookInfo.repAccDate;
+            string accDate = (string)Session["repAccDate"];
             ReportParameter param2 = new ReportParameter("prmRepAccDate", accDate);
             this.repViewer.LocalReport.SetParameters(new ReportParameter[] { param2 });
         }
         private void LoadReport()
         {
-            DataTable dt = QurBookInfo.repDt;
+            DataTable dt = (DataTable)Session["repDt"];
             ReportDataSource rd = new ReportDataSource();
             rd.Name = "QurPayablebook";
             rd.Value = dt;
