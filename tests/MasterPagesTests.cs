@@ -264,7 +264,7 @@ namespace Estate.Tests
         public void AffairIsSubmittedApprovedAndExecutedAlongItsPath()
         {
             var approver = Colleague.Value;
-            string path = "流程" + Seed, affair = "购买办公用品" + Seed;
+            string path = "流程" + Seed, affair = "购买办公用品" + Seed, affId = null;
             using (var s = FirstRun.LoginAdmin())
             {
                 Open(s, "/Master/ManageIndex.aspx?StrSetOption=S3", "AffpathEdit.aspx");
@@ -296,12 +296,16 @@ namespace Estate.Tests
                 Assert.Contains("进行中", s.Html);
                 s.PostBack("gvDataList", "Select$0");
                 Assert.Contains("Affaction.aspx", s.Url);
+                affId = Regex.Match(s.Url, "IntAffID=(\\d+)").Groups[1].Value;
                 s.PostBack("cmdSubmit", "");
                 Assert.Contains("AffactionSearch.aspx", s.Url);
                 Assert.Contains("办结", s.Html);
             }
             using (var s = FirstRun.LoginAdmin())
             {
+                s.Get("/Master/Affaction.aspx?IntAffID=" + affId);   //not the one who carries it out
+                Assert.Contains("AffactionSearch.aspx", s.Url);
+                Assert.DoesNotContain(affair, s.Html);
                 Open(s, "/Master/Index.aspx?StrSetOption=A1", "AffairsQuery.aspx");
                 Assert.Contains(affair, s.Html);
                 Assert.Contains("办结", s.Html);

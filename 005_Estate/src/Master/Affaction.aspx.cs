@@ -33,6 +33,12 @@ namespace Estate.Master
                 if (!string.IsNullOrEmpty(Request.QueryString["IntAffID"]))
                 {
                     intCurID = Convert.ToInt32(Request.QueryString["IntAffID"]);
+                    //只有流程最后一步的批复人（执行人）可以打开，与执行列表相同
+                    DataTable dtSub = affsubAd.SelectListByAffID(intCurID);
+                    if (dtSub.Rows.Count == 0 || dtSub.Rows[dtSub.Rows.Count - 1]["PvName"].ToString() != wp.strSurName)
+                    {
+                        Response.Redirect("AffactionSearch.aspx");
+                    }
                     ViewState["IntCurID"] = intCurID;
                     LoadTextData();
                     BindSubDataList();
