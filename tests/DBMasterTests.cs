@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DBMaster;
 using DBMasterModel;
 using PubClass;
@@ -174,6 +175,7 @@ namespace Estate.Tests
             Assert.Equal(1, company.InsertDataAuto(cm));
             Assert.Equal(0, company.InsertDataAuto(cm));   //已存在则不再添加
             Assert.Equal(1, company.GetCompanyCount(cm.strCompany));
+            Assert.Contains(company.SelectLikePinyin("g%").Rows.Cast<DataRow>(), r => (string)r["Company"] == cm.strCompany);
 
             ContactInfo contact = new ContactInfo();
             ContactEditModel em = new ContactEditModel();

@@ -64,7 +64,7 @@ namespace DBMaster
         /// <returns>DataTable</returns>
         public DataTable SelectLikePinyin(string strPinyin)
         {
-            DataTable dt = companyAd.GetDataByID(strPinyin);
+            DataTable dt = companyAd.GetDataByPinyin(strPinyin);
             return dt;
         }
 

@@ -24,6 +24,11 @@ namespace DBMaster.DsContactTableAdapters
             return Fill(Cols + " WHERE Company LIKE @Company ORDER BY Company", "@Company", Company);
         }
 
+        public DataTable GetDataByPinyin(string Pinyin)
+        {
+            return Fill(Cols + " WHERE Pinyin LIKE @Pinyin ORDER BY Company", "@Pinyin", Pinyin);
+        }
+
         public int Insert(string Company, string Pinyin, string Address, string City, string Fax, string PostCode, string WebSite, string BankName, string AccountID, string TaxID, string Remarks)
         {
             return Execute("INSERT INTO Company (Company, Pinyin, Address, City, Fax, PostCode, WebSite, BankName, AccountID, TaxID, Remarks) VALUES (@Company, @Pinyin, @Address, @City, @Fax, @PostCode, @WebSite, @BankName, @AccountID, @TaxID, @Remarks)",
